@@ -1,0 +1,660 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public partial class General : MonoBehaviour
+{
+	/// <summary>
+	/// Static fields are shared by every General instance and survive scene loads. Each scene's
+	/// Awake and Start reinitialise only the ones they assign.
+	/// </summary>
+	[NonSerialized]
+	public static bool entraPrimeraVezElementoRompible = true;
+
+	[NonSerialized]
+	public static bool entraPrimeraVezPadreElementoRompible = true;
+
+	[NonSerialized]
+	public static bool entraPrimeraVezMateriales = true;
+
+	public GameObject zombie;
+
+	public AudioClip[] arraySonidosZombies;
+
+	[NonSerialized]
+	public static AudioClip[] arraySonidosZombiesEstaticos;
+
+	[NonSerialized]
+	public static float tiempoReaparicionZombie;
+
+	[NonSerialized]
+	public static bool dameValorEspera;
+
+	[NonSerialized]
+	public static float valorEsperaReaparicionZombie;
+
+	public float valorEsperaMinimoReaparicionZombie;
+
+	public float valorEsperaMaximoReaparicionZombie;
+
+	[NonSerialized]
+	public static bool noPuedeInstanciarZombie;
+
+	public float valorASumarPosicionInsZombie;
+
+	public GameObject cortina;
+
+	[NonSerialized]
+	public static GameObject cortinaEstatica;
+
+	[NonSerialized]
+	public static string[] arrayIndentificadores;
+
+	[NonSerialized]
+	public static int contadorIndentificadores;
+
+	[NonSerialized]
+	public static string[] arrayIndentificadoresElementosRompibles;
+
+	[NonSerialized]
+	public static int contadorIndentificadoresElementosRompibles;
+
+	[NonSerialized]
+	public static bool estaCreandoElemento;
+
+	public AudioClip[] arraySonidosGolpeElemento;
+
+	[NonSerialized]
+	public static AudioClip[] arraySonidosGolpeElementoEstaticos;
+
+	public AudioClip[] arraySonidosBotones;
+
+	[NonSerialized]
+	public static AudioClip[] arraySonidosBotonesEstaticos;
+
+	public AudioClip[] arraySonidosFuriaGolpe;
+
+	[NonSerialized]
+	public static AudioClip[] arraySonidosFuriaGolpeEstaticos;
+
+	public AudioClip[] arraySonidosEsfuerzoGolpe;
+
+	[NonSerialized]
+	public static AudioClip[] arraySonidosEsfuerzoGolpeEstaticos;
+
+	public AudioClip[] arraySonidosSalto;
+
+	[NonSerialized]
+	public static AudioClip[] arraySonidosSaltoEstaticos;
+
+	public AudioClip[] arraySonidosAnimales;
+
+	[NonSerialized]
+	public static AudioClip[] arraySonidosAnimalesEstaticos;
+
+	public Material[] arrayMaterialAnimales;
+
+	[NonSerialized]
+	public static Material[] arrayMaterialAnimalesEstaticos;
+
+	public GameObject[] arrayObjetosInstanciasElementosRompibles;
+
+	[NonSerialized]
+	public static GameObject[] arrayObjetosInstanciasElementosRompiblesEstatico;
+
+	public GameObject[] arrayObjetosInstanciasElementosConstruccion;
+
+	[NonSerialized]
+	public static GameObject[] arrayObjetosInstanciasElementosConstruccionEstatico;
+
+	public Sprite[] arrayTexturasObjetos;
+
+	[NonSerialized]
+	public static Sprite[] arrayTexturasObjetosEstatica;
+
+	public Sprite[] arrayTexturasObjetosCraft;
+
+	[NonSerialized]
+	public static Sprite[] arrayTexturasObjetosCraftEstatica;
+
+	public Sprite[] arrayTexturasObjetosMenus;
+
+	[NonSerialized]
+	public static Sprite[] arrayTexturasObjetosMenusEstatica;
+
+	public GameObject[] arraySistemasParticulasElementosRompibles;
+
+	[NonSerialized]
+	public static GameObject[] arraySistemasParticulasElementosRompiblesEstatico;
+
+	public GameObject[] arrayPrefabMateriales;
+
+	[NonSerialized]
+	public static GameObject[] arrayPrefabMaterialesEstatico;
+
+	public Mesh[] arrayMeshArboles;
+
+	[NonSerialized]
+	public static Mesh[] arrayMeshArbolesEstatico;
+
+	public Mesh[] arrayMeshElementosConstruccionObjeto;
+
+	[NonSerialized]
+	public static Mesh[] arrayMeshElementosConstruccionObjetoEstatico;
+
+	public Mesh[] arrayMeshElementosConstruccion;
+
+	[NonSerialized]
+	public static Mesh[] arrayMeshElementosConstruccionEstatico;
+
+	[NonSerialized]
+	public static bool cambiarPodefectoValorGolpe;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoA0;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoA1;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoA2;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoB0;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoB1;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoB2;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoC0;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoC1;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoC2;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoD0;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoD1;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoD2;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoE0;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoE1;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoE2;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoF0;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoF1;
+
+	[NonSerialized]
+	public static float tiempoTranscurridoF2;
+
+	[NonSerialized]
+	public static int numeroElementosAPonerEnEquipo;
+
+	[NonSerialized]
+	public static int diferenciaAPonerEnElSegundoElemento;
+
+	[NonSerialized]
+	public static int numeroElementoACoger;
+
+	[NonSerialized]
+	public static bool comprobarMas;
+
+	[NonSerialized]
+	public static string nombreElementoGuardado;
+
+	[NonSerialized]
+	public static int contadorElementosRompible;
+
+	[NonSerialized]
+	public static GuardarElementoRompible scriptElementoRompible;
+
+	[NonSerialized]
+	public static bool puederCargarElementosRompibles;
+
+	[NonSerialized]
+	public static bool estaDentroAlgunElemento;
+
+	[NonSerialized]
+	public static bool estaDentroAlgunColiiderElementoConstruccionO;
+
+	[NonSerialized]
+	public static bool chocaConOtroObjeto;
+
+	[NonSerialized]
+	public static bool estaEnAire;
+
+	[NonSerialized]
+	public static bool chocaConPersonaje;
+
+	[NonSerialized]
+	public static bool estaEnPendiente;
+
+	[NonSerialized]
+	public static bool estafueraDistancia;
+
+	[NonSerialized]
+	public static bool estaPosicionado;
+
+	[NonSerialized]
+	public static bool estaEnCamaraDestruccion;
+
+	[NonSerialized]
+	public static bool estaEnCamaraConstruccionO;
+
+	[NonSerialized]
+	public static bool estaEnCamaraConstruccionC;
+
+	[NonSerialized]
+	public static float segundosHogueraAnimacionEntornoTotal;
+
+	[NonSerialized]
+	public static bool puedeCargarDatos;
+
+	public GameObject autoGuardado;
+
+	[NonSerialized]
+	public static GameObject autoGuardadoEstatico;
+
+	[NonSerialized]
+	public static bool grupoVidaElementoDesplegado;
+
+	public string nombreMesh;
+
+	[NonSerialized]
+	public static bool noPuedeChocar;
+
+	[NonSerialized]
+	public static bool noPuedeChocarPlanta;
+
+	[NonSerialized]
+	public static bool empiezaADormir;
+
+	[NonSerialized]
+	public static bool puedeQuitarEnergia;
+
+	[NonSerialized]
+	public static bool puedeQuitarHambre;
+
+	[NonSerialized]
+	public static bool puedeQuitarSed;
+
+	[NonSerialized]
+	public static bool puedeChequearTienePlanta;
+
+	[NonSerialized]
+	public static bool estaCompletamenteLLenoElElemento;
+
+	public Material materialElementosConstruccion;
+
+	public Material materialNoNameElelemntosConstruccion;
+
+	[NonSerialized]
+	public static bool primeraVezInstanciaZombie;
+
+	[NonSerialized]
+	public static bool puedeInstanciarZombie;
+
+	[NonSerialized]
+	public static bool primeraVezCambiarArma;
+
+	public Transform[] trans;
+
+	public GameObject cube;
+
+	public int cont;
+
+	[NonSerialized]
+	public static bool estaEnMenu;
+
+	public virtual void Awake()
+	{
+		// The key must match the one written when breakable elements are saved, character for
+		// character. Otherwise none of this branch runs and the first-time flags keep their
+		// current values.
+		if (PlayerPrefs.GetInt("HaGuardoElementosRompibles") == 1)
+		{
+			entraPrimeraVezElementoRompible = false;
+			entraPrimeraVezPadreElementoRompible = false;
+			entraPrimeraVezMateriales = false;
+			estaCreandoElemento = false;
+			puederCargarElementosRompibles = true;
+			StartCoroutine(DestruirElementosRompibleNoInstanciados());
+		}
+		// Fixed capacity of 500 identifiers each. Allocating here discards any identifiers from an
+		// earlier Awake in the same session.
+		arrayIndentificadores = new string[500];
+		arrayIndentificadoresElementosRompibles = new string[500];
+		// Must run after both arrays are allocated, since it walks their lengths.
+		RellenarArraysIdentificadores();
+		// Each static table gets the same length as its inspector array. These allocations must
+		// come before the Volcar calls below. An unassigned inspector array throws here.
+		arraySonidosAnimalesEstaticos = new AudioClip[arraySonidosAnimales.Length];
+		arrayMaterialAnimalesEstaticos = new Material[arrayMaterialAnimales.Length];
+		arraySonidosEsfuerzoGolpeEstaticos = new AudioClip[arraySonidosEsfuerzoGolpe.Length];
+		arraySonidosFuriaGolpeEstaticos = new AudioClip[arraySonidosFuriaGolpe.Length];
+		arraySonidosBotonesEstaticos = new AudioClip[arraySonidosBotones.Length];
+		arraySonidosGolpeElementoEstaticos = new AudioClip[arraySonidosGolpeElemento.Length];
+		arraySonidosZombiesEstaticos = new AudioClip[arraySonidosZombies.Length];
+		arraySonidosSaltoEstaticos = new AudioClip[arraySonidosSalto.Length];
+		arrayTexturasObjetosEstatica = new Sprite[arrayTexturasObjetos.Length];
+		arrayTexturasObjetosCraftEstatica = new Sprite[arrayTexturasObjetosCraft.Length];
+		arrayTexturasObjetosMenusEstatica = new Sprite[arrayTexturasObjetosMenus.Length];
+		arraySistemasParticulasElementosRompiblesEstatico = new GameObject[arraySistemasParticulasElementosRompibles.Length];
+		arrayPrefabMaterialesEstatico = new GameObject[arrayPrefabMateriales.Length];
+		arrayMeshArbolesEstatico = new Mesh[arrayMeshArboles.Length];
+		arrayMeshElementosConstruccionObjetoEstatico = new Mesh[arrayMeshElementosConstruccionObjeto.Length];
+		arrayMeshElementosConstruccionEstatico = new Mesh[arrayMeshElementosConstruccion.Length];
+		arrayObjetosInstanciasElementosRompiblesEstatico = new GameObject[arrayObjetosInstanciasElementosRompibles.Length];
+		arrayObjetosInstanciasElementosConstruccionEstatico = new GameObject[arrayObjetosInstanciasElementosConstruccion.Length];
+		VolcarArrayarrayMeshElementosConstruccionObjetoToArrayarrayMeshElementosConstruccionObjetoEstatico();
+		VolcarArrayarrayMeshElementosConstruccionToArrayarrayMeshElementosConstruccionEstatico();
+		VolcarArrayMeshMaterialesToArrayMeshMaterialesEstatico();
+		VolcarArrayPrefabMaterialesToArrayPrefabMaterialesEstatico();
+		VolcarArraySistemaParticulasToArraySistemaParticulasEstatico();
+		VolcarArrayTexturasObjetosToArrayTexturasElmentos();
+		VolcarArrayObjetosInstanciasToArrayObjetosIntanciasEstatico();
+		// A null autoGuardado throws here and stops the rest of Awake, including the timer
+		// restore.
+		autoGuardado.SetActive(false);
+		autoGuardadoEstatico = autoGuardado;
+		// Each timer loads its float only when its "HaGuardadoTiempo…" flag is exactly 1, and is
+		// otherwise reset to 0. Letter to group: A Armas, B ObjetosGenerales, C
+		// HerramientasTrabajo, D ObjetosAlmacenamiento, E Camas, F ObjetosConstruccion. The digit
+		// 0–2 is the slot.
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoHerramientasTrabajo0") == 1)
+		{
+			tiempoTranscurridoC0 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoHerramientasTrabajo0");
+		}
+		else
+		{
+			tiempoTranscurridoC0 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoHerramientasTrabajo1") == 1)
+		{
+			tiempoTranscurridoC1 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoHerramientasTrabajo1");
+		}
+		else
+		{
+			tiempoTranscurridoC1 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoHerramientasTrabajo2") == 1)
+		{
+			tiempoTranscurridoC2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoHerramientasTrabajo2");
+		}
+		else
+		{
+			tiempoTranscurridoC2 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoArmas0") == 1)
+		{
+			tiempoTranscurridoA0 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoArmas0");
+		}
+		else
+		{
+			tiempoTranscurridoA0 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoArmas1") == 1)
+		{
+			tiempoTranscurridoA1 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoArmas1");
+		}
+		else
+		{
+			tiempoTranscurridoA1 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoArmas2") == 1)
+		{
+			tiempoTranscurridoA2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoArma2");
+		}
+		else
+		{
+			tiempoTranscurridoA2 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosAlmacenamiento0") == 1)
+		{
+			tiempoTranscurridoD0 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosAlmacenamiento0");
+		}
+		else
+		{
+			tiempoTranscurridoD0 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosAlmacenamiento1") == 1)
+		{
+			tiempoTranscurridoD1 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosAlmacenamiento1");
+		}
+		else
+		{
+			tiempoTranscurridoD1 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosAlmacenamiento2") == 1)
+		{
+			tiempoTranscurridoD2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosAlmacenamiento2");
+		}
+		else
+		{
+			tiempoTranscurridoD2 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoCamas0") == 1)
+		{
+			tiempoTranscurridoE0 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoCamas0");
+		}
+		else
+		{
+			tiempoTranscurridoE0 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoCamas1") == 1)
+		{
+			tiempoTranscurridoE1 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoCamas1");
+		}
+		else
+		{
+			tiempoTranscurridoE1 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoCamas2") == 1)
+		{
+			tiempoTranscurridoE2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoCamas2");
+		}
+		else
+		{
+			tiempoTranscurridoE2 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosConstruccion0") == 1)
+		{
+			tiempoTranscurridoF0 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosConstruccion0");
+		}
+		else
+		{
+			tiempoTranscurridoF0 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosConstruccion1") == 1)
+		{
+			tiempoTranscurridoF1 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosConstruccion1");
+		}
+		else
+		{
+			tiempoTranscurridoF1 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosConstruccion2") == 1)
+		{
+			tiempoTranscurridoF2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosConstruccion2");
+		}
+		else
+		{
+			tiempoTranscurridoF2 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosGenerales0") == 1)
+		{
+			tiempoTranscurridoB0 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosGenerales0");
+		}
+		else
+		{
+			tiempoTranscurridoB0 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosGenerales1") == 1)
+		{
+			tiempoTranscurridoB1 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosGenerales1");
+		}
+		else
+		{
+			tiempoTranscurridoB1 = 0f;
+		}
+		if (PlayerPrefs.GetInt("HaGuardadoTiempoObjetosGenerales2") == 1)
+		{
+			tiempoTranscurridoB2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoObjetosGenerales2");
+		}
+		else
+		{
+			tiempoTranscurridoB2 = 0f;
+		}
+	}
+
+	/// <summary>
+	/// Start runs after every Awake in the scene, so cortinaEstatica is not yet set for code
+	/// reading it during Awake.
+	/// </summary>
+	public virtual void Start()
+	{
+		// These static flags are reset on each Start because static fields keep their values
+		// across scene loads.
+		puedeQuitarEnergia = true;
+		puedeQuitarHambre = true;
+		puedeQuitarSed = true;
+		primeraVezInstanciaZombie = true;
+		puedeInstanciarZombie = true;
+		primeraVezCambiarArma = true;
+		dameValorEspera = true;
+		cortinaEstatica = cortina;
+		// Only ever raises puedeCargarDatos here. A true value from earlier in the session is kept
+		// even if the save flag is no longer 1.
+		if (PlayerPrefs.GetInt("HaGuardoPartida") == 1)
+		{
+			puedeCargarDatos = true;
+		}
+	}
+
+	/// <summary>
+	/// Marks every slot as free with "Vacio", overwriting whatever was in the arrays.
+	/// </summary>
+	public virtual void RellenarArraysIdentificadores()
+	{
+		int num = 0;
+		int num2 = arrayIndentificadores.Length;
+		while (num < num2)
+		{
+			arrayIndentificadores[num] = "Vacio";
+			num++;
+		}
+		int num3 = 0;
+		int num4 = arrayIndentificadoresElementosRompibles.Length;
+		while (num3 < num4)
+		{
+			arrayIndentificadoresElementosRompibles[num3] = "Vacio";
+			num3++;
+		}
+	}
+
+	/// <summary>
+	/// Returns only the characters that each parse as an int, in order. "Hacha12b3" gives "123" and
+	/// "a007" keeps "007". A string with no digits, or an empty one, gives "", so callers parsing
+	/// the result must allow for that. A null cadena throws at ToCharArray.
+	/// </summary>
+	public static string DameNumeroDeDigitosCadena(string cadena)
+	{
+		string text = string.Empty;
+		int num = 0;
+		char[] value = cadena.ToCharArray();
+		int length = value.Length;
+		string text2;
+		while (num < length)
+		{
+			// Turns the single char into a one-character string so DimeSiEsNumero can test it. A
+			// sign or space on its own does not parse, so only digits are kept.
+			text2 = RuntimeServices.op_Addition(string.Empty, value[num]);
+			if (DimeSiEsNumero(text2))
+			{
+				text = RuntimeServices.op_Addition(text, text2);
+			}
+			num++;
+		}
+		return text;
+	}
+
+	/// <summary>
+	/// True only when the whole string parses as an Int32. Null gives false. Surrounding spaces are
+	/// accepted, and values beyond the Int32 range such as "99999999999" give false.
+	/// </summary>
+	public static bool DimeSiEsNumero(string letra)
+	{
+		bool result = default(bool);
+		int result2 = default(int);
+		if (int.TryParse(letra, out result2))
+		{
+			result = true;
+		}
+		else
+		{
+			result = false;
+		}
+		return result;
+	}
+
+	/// <summary>
+	/// Restores one pending workbench job from PlayerPrefs. Each key is prefix + bench name + slot,
+	/// e.g. "nombreElementoCrafteando" + "Armas" + 1 gives "nombreElementoCrafteandoArmas1". A
+	/// missing key yields "", 0 or 0f. numeroElemento must be a valid index into every array on the
+	/// script.
+	/// </summary>
+	public virtual void CargarDatosAdvancedCraft(AdvancedCraft script, string nombreBancoTrabajo, int numeroElemento)
+	{
+		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteando", nombreBancoTrabajo), numeroElemento));
+		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteando", nombreBancoTrabajo), numeroElemento));
+		script.estaCrafteandoElemento[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreBancoTrabajo), numeroElemento)));
+		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandose", nombreBancoTrabajo), numeroElemento));
+		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandose", nombreBancoTrabajo), numeroElemento));
+		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreado", nombreBancoTrabajo), numeroElemento));
+		// This key has no slot index, so it is per bench and is rewritten with the same value on
+		// every slot loaded.
+		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt(RuntimeServices.op_Addition("contNumeroElementosCraftenado", nombreBancoTrabajo));
+		// Clearing this flag means the next Awake loads 0 for this slot's timer instead of the
+		// stored float, unless the flag is set to 1 again. For example, bench "Armas" with slot 1
+		// clears "HaGuardadoTiempoArmas1", the key Awake checks for tiempoTranscurridoA1.
+		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempo", nombreBancoTrabajo), numeroElemento), 0);
+	}
+
+	/// <summary>
+	/// Same key scheme as CargarDatosAdvancedCraft, with numeroElementoAFabricar and
+	/// flechasDesactivadas also restored. numeroElemento must index every array on the script.
+	/// </summary>
+	public virtual void CargarDatosHorno(Horno script, string nombreHorno, int numeroElemento)
+	{
+		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteando", nombreHorno), numeroElemento));
+		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteando", nombreHorno), numeroElemento));
+		script.estaCrafteandoElemento[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreHorno), numeroElemento)));
+		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandose", nombreHorno), numeroElemento));
+		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandose", nombreHorno), numeroElemento));
+		script.numeroElementoAFabricar[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricar", nombreHorno), numeroElemento));
+		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreado", nombreHorno), numeroElemento));
+		script.flechasDesactivadas[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadas", nombreHorno), numeroElemento)));
+		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt(RuntimeServices.op_Addition("contNumeroElementosCraftenado", nombreHorno));
+		// Clears the same "HaGuardadoTiempo" + name + index flag as the workbench loader.
+		// Afterwards Awake restores 0 for this slot until the flag is written as 1 again.
+		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempo", nombreHorno), numeroElemento), 0);
+	}
+}

@@ -1,0 +1,444 @@
+using System;
+using System.Collections;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class GrupoAnimales : MonoBehaviour
+{
+	public GameObject animal;
+
+	public GameObject campoDeVision;
+
+	public Animator animAnimal;
+
+	public Animator animMuerteAnimal;
+
+	public Rigidbody rigidbodyAnimal;
+
+	public float desplazamientoAnimal;
+
+	public Vector3 posicionAnimal;
+
+	public bool primeraVezCampoDeVisionAct;
+
+	public bool primeraVezCampoDeVisionDesact;
+
+	public bool primeraVezEntraEnDistancia;
+
+	public bool primeraVezEntraAsustado;
+
+	public bool primeraVezSaleAsustado;
+
+	public bool primeraVezSaleCorriendo;
+
+	public bool primeraVezMuerte;
+
+	public bool primeraVezAnimMuerte;
+
+	public float distanciaAnimalPersonaje;
+
+	public float distanciaMinimaEscuhar;
+
+	public bool puedeCorrer;
+
+	public bool devuelveMasDeUnMaterial;
+
+	public string nombreMaterialAnimal1;
+
+	public string nombreMaterialAnimal2;
+
+	public Animales scriptAnimales;
+
+	public CampoVisionAnimales scriptCampoVisionAnimales;
+
+	public bool reapareceAnnimal;
+
+	public float tiempoEsperaReaparicionAnimal;
+
+	public float tiempoReaparicionAnimal;
+
+	public bool restablecerVariablesAnimal;
+
+	/// <summary>
+	/// Returns 0 until the accumulated time reaches segundosEspera, then the total; the caller
+	/// resets the total.
+	/// </summary>
+	public virtual float CronometroReaparecerAnimal(float segundosEspera)
+	{
+		tiempoReaparicionAnimal += Time.deltaTime;
+		if (!(tiempoReaparicionAnimal >= segundosEspera))
+		{
+			return 0f;
+		}
+		float result = default(float);
+		result = tiempoReaparicionAnimal;
+		return result;
+	}
+
+	/// <summary>
+	/// Converts game hours into real seconds, taking a full day cycle as 24 hours; with a 240 s
+	/// cycle, 1 hour gives 10 s.
+	/// </summary>
+	public virtual float DameSegundosSegunHoras(float horas)
+	{
+		float num = Entorno.segundosTotalAnimacionEstatico / 24f;
+		return num * horas;
+	}
+
+	/// <summary>
+	/// Runs after the death animation: drops materials, resets the animal's state to alive, and
+	/// hides it until the respawn timer runs out.
+	/// </summary>
+	public virtual IEnumerator EventoMuerteAnimal()
+	{
+		bool dev = true;
+		yield return new WaitForSeconds(0.5f);
+		animMuerteAnimal.enabled = false;
+		reapareceAnnimal = true;
+		posicionAnimal = animal.transform.position;
+		// The first material is thrown in one direction and the second, if any, in the opposite
+		// one.
+		StartCoroutine_Auto(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal1, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal1), accionNegativa: false));
+		bool flag = default(bool);
+		flag = devuelveMasDeUnMaterial == dev;
+		if (flag)
+		{
+			StartCoroutine_Auto(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal2, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal2), accionNegativa: true));
+		}
+		animMuerteAnimal.gameObject.renderer.material = General.DameMaterialAnimalSegunNombreMaterialAnimal(animal.name);
+		// Moves the animal back to its parent's origin so it respawns at the group position.
+		animal.transform.localPosition = new Vector3(0f, 0f, 0f);
+		scriptAnimales.vidaActualAnimal = General.DameVidaSegunNombreAnimal(animal.name);
+		scriptAnimales.animalMuerto = false;
+		scriptCampoVisionAnimales.estaDentroCampoVision = false;
+		scriptAnimales.haEscuchadoAlPersonaje = false;
+		scriptAnimales.primeraVezMuerte = true;
+		scriptAnimales.primeraVezHaGolpeadoAnimal = true;
+		// Distance is set to a fixed value, so it holds until the next movement update measures it
+		// again.
+		distanciaAnimalPersonaje = 10f;
+		// Respawn wait is one in-game hour.
+		tiempoEsperaReaparicionAnimal = DameSegundosSegunHoras(1f);
+		animal.SetActive(value: false);
+	}
+
+	public virtual IEnumerator RestablecerVariablesAnimal()
+	{
+		yield return new WaitForSeconds(1f);
+	}
+
+	/// <summary>
+	/// Creates one pickup one unit above the animal and sets how many items it gives.
+	/// </summary>
+	public virtual IEnumerator CoorutinaInstanciarMateriales(float s, string nombreConsumibleAnimal, Vector3 transformAnimal, float fuerza, int numeroElementoARecoger, bool accionNegativa)
+	{
+		General.entraPrimeraVezMateriales = true;
+		yield return new WaitForSeconds(s);
+		print(Boo.Lang.Runtime.RuntimeServices.op_Addition("nombreConsumibleAnimal=", nombreConsumibleAnimal));
+		GameObject objeto = (GameObject)UnityEngine.Object.Instantiate(General.DameMateriales(nombreConsumibleAnimal), transformAnimal + Vector3.up * 1f, Quaternion.identity);
+		bool flag = default(bool);
+		flag = !accionNegativa;
+		if (flag)
+		{
+			objeto.rigidbody.AddForce(new Vector3(UnityEngine.Random.Range(0f, 1f) * fuerza, 0.5f, UnityEngine.Random.Range(0f, 1f)) * fuerza, ForceMode.Impulse);
+		}
+		else
+		{
+			// Mirror of the branch above on x and z, so two drops separate instead of stacking.
+			objeto.rigidbody.AddForce(new Vector3(0f - UnityEngine.Random.Range(0f, 1f) * fuerza, 0.5f, 0f - UnityEngine.Random.Range(0f, 1f)) * fuerza, ForceMode.Impulse);
+		}
+		RecogerElementos script = (RecogerElementos)objeto.GetComponent(typeof(RecogerElementos));
+		script.numeroElementosObtenidos = numeroElementoARecoger;
+	}
+
+	public virtual IEnumerator EsperarPuedeVolverACorrer(float s)
+	{
+		print("Entra en esperra");
+		yield return new WaitForSeconds(s);
+		puedeCorrer = true;
+	}
+
+	/// <summary>
+	/// Behaviour used for the chicken: it flees when it hears the player outside stealth mode, when
+	/// it is hit in stealth, or when the player is in its field of view.
+	/// </summary>
+	public virtual void MovimientoAnimalDesconfiado()
+	{
+		bool flag = default(bool);
+		distanciaAnimalPersonaje = Vector3.Distance(animal.transform.position, Jugabilidad.personaje.transform.position);
+		// Outside hearing range the state resets only once the 2 s run delay has set puedeCorrer.
+		if (!(distanciaAnimalPersonaje <= distanciaMinimaEscuhar))
+		{
+			if (puedeCorrer)
+			{
+				scriptAnimales.haEscuchadoAlPersonaje = false;
+				scriptAnimales.animalAsustado = false;
+				primeraVezEntraEnDistancia = true;
+				puedeCorrer = false;
+			}
+		}
+		else
+		{
+			bool estaEnModoSigilo = PulsaEnBotonD.estaEnModoSigilo;
+			if (!estaEnModoSigilo)
+			{
+				primeraVezSaleCorriendo = true;
+				scriptAnimales.haEscuchadoAlPersonaje = true;
+			}
+			else
+			{
+				if (scriptAnimales.haGolpeadoAnimal)
+				{
+					scriptAnimales.animalAsustado = true;
+					primeraVezSaleCorriendo = true;
+					scriptAnimales.haGolpeadoAnimal = false;
+				}
+				scriptAnimales.haEscuchadoAlPersonaje = false;
+			}
+		}
+		bool estaDentroCampoVision = scriptCampoVisionAnimales.estaDentroCampoVision;
+		if (estaDentroCampoVision)
+		{
+			scriptAnimales.animalAsustado = true;
+			primeraVezSaleCorriendo = true;
+		}
+		if (primeraVezSaleCorriendo)
+		{
+			StartCoroutine_Auto(EsperarPuedeVolverACorrer(2f));
+			primeraVezSaleCorriendo = false;
+		}
+		// The primeraVez pairs make each animation change fire once per transition instead of
+		// every frame.
+		if (scriptAnimales.haEscuchadoAlPersonaje)
+		{
+			flag = primeraVezCampoDeVisionDesact;
+			if (flag)
+			{
+				// The field of view is turned off while the animal flees and turned back on when
+				// it calms.
+				campoDeVision.SetActive(value: false);
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				primeraVezCampoDeVisionAct = true;
+				primeraVezCampoDeVisionDesact = false;
+			}
+		}
+		else
+		{
+			flag = primeraVezCampoDeVisionAct;
+			if (flag)
+			{
+				campoDeVision.SetActive(value: true);
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.3f, 0, 0f);
+				primeraVezCampoDeVisionDesact = true;
+				primeraVezCampoDeVisionAct = false;
+			}
+		}
+		if (scriptAnimales.animalAsustado)
+		{
+			flag = primeraVezEntraAsustado;
+			if (flag)
+			{
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				primeraVezSaleAsustado = true;
+				primeraVezEntraAsustado = false;
+			}
+		}
+		else
+		{
+			flag = primeraVezSaleAsustado;
+			if (flag)
+			{
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.1f, 0, 0f);
+				primeraVezSaleAsustado = false;
+				primeraVezEntraAsustado = true;
+			}
+			scriptAnimales.animalAsustado = false;
+		}
+	}
+
+	/// <summary>
+	/// Behaviour used for the pig: like the chicken, but hearing and sight frighten it only when
+	/// primeraVezHaGolpeadoAnimal is false.
+	/// </summary>
+	public virtual void MovimientoAnimalConfiado()
+	{
+		bool flag = default(bool);
+		distanciaAnimalPersonaje = Vector3.Distance(animal.transform.position, Jugabilidad.personaje.transform.position);
+		if (!(distanciaAnimalPersonaje <= distanciaMinimaEscuhar))
+		{
+			if (puedeCorrer)
+			{
+				scriptAnimales.haEscuchadoAlPersonaje = false;
+				scriptAnimales.haGolpeadoAnimal = false;
+				scriptAnimales.animalAsustado = false;
+				primeraVezEntraEnDistancia = true;
+				puedeCorrer = false;
+			}
+		}
+		else if (!PulsaEnBotonD.estaEnModoSigilo && !scriptAnimales.primeraVezHaGolpeadoAnimal)
+		{
+			primeraVezSaleCorriendo = true;
+			scriptAnimales.haEscuchadoAlPersonaje = true;
+		}
+		else
+		{
+			bool estaEnModoSigilo = PulsaEnBotonD.estaEnModoSigilo;
+			if (estaEnModoSigilo)
+			{
+				if (scriptAnimales.haGolpeadoAnimal)
+				{
+					scriptAnimales.animalAsustado = true;
+					primeraVezSaleCorriendo = true;
+					scriptAnimales.haGolpeadoAnimal = false;
+				}
+				scriptAnimales.haEscuchadoAlPersonaje = false;
+			}
+		}
+		bool flag2 = scriptCampoVisionAnimales.estaDentroCampoVision;
+		if (flag2)
+		{
+			flag = scriptAnimales.primeraVezHaGolpeadoAnimal;
+			flag2 = !flag;
+		}
+		// Sight scares the pig only when primeraVezHaGolpeadoAnimal is false.
+		if (flag2)
+		{
+			scriptAnimales.animalAsustado = true;
+			primeraVezSaleCorriendo = true;
+		}
+		if (primeraVezSaleCorriendo)
+		{
+			StartCoroutine_Auto(EsperarPuedeVolverACorrer(2f));
+			primeraVezSaleCorriendo = false;
+		}
+		if (scriptAnimales.haEscuchadoAlPersonaje)
+		{
+			flag = primeraVezCampoDeVisionDesact;
+			if (flag)
+			{
+				campoDeVision.SetActive(value: false);
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				primeraVezCampoDeVisionAct = true;
+				primeraVezCampoDeVisionDesact = false;
+			}
+		}
+		else
+		{
+			flag = primeraVezCampoDeVisionAct;
+			if (flag)
+			{
+				campoDeVision.SetActive(value: true);
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.3f, 0, 0f);
+				primeraVezCampoDeVisionDesact = true;
+				primeraVezCampoDeVisionAct = false;
+			}
+		}
+		if (scriptAnimales.animalAsustado)
+		{
+			flag = primeraVezEntraAsustado;
+			if (flag)
+			{
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				primeraVezSaleAsustado = true;
+				primeraVezEntraAsustado = false;
+			}
+		}
+		else
+		{
+			flag = primeraVezSaleAsustado;
+			if (flag)
+			{
+				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.1f, 0, 0f);
+				primeraVezSaleAsustado = false;
+				primeraVezEntraAsustado = true;
+			}
+			scriptAnimales.animalAsustado = false;
+		}
+	}
+
+	/// <summary>
+	/// Enables the death animation after s seconds, then starts the death event s/2 later; the
+	/// one-shot flags stop repeats from the per-frame starts in Update.
+	/// </summary>
+	public virtual IEnumerator EsperarAnimacionMuerteAnimal(float s)
+	{
+		yield return new WaitForSeconds(s);
+		bool flag = default(bool);
+		flag = primeraVezAnimMuerte;
+		if (flag)
+		{
+			animMuerteAnimal.enabled = true;
+			primeraVezAnimMuerte = false;
+		}
+		yield return new WaitForSeconds(s / 2f);
+		flag = primeraVezMuerte;
+		if (flag)
+		{
+			print("yeyeyeyeyeyeyeyeyeyeyeyeyeyeyey");
+			StartCoroutine_Auto(EventoMuerteAnimal());
+			primeraVezMuerte = false;
+		}
+	}
+
+	public virtual void Start()
+	{
+		scriptAnimales = (Animales)animal.GetComponent(typeof(Animales));
+		scriptCampoVisionAnimales = (CampoVisionAnimales)campoDeVision.GetComponent(typeof(CampoVisionAnimales));
+		animAnimal = (Animator)animal.GetComponent(typeof(Animator));
+		rigidbodyAnimal = (Rigidbody)animal.GetComponent(typeof(Rigidbody));
+		// Set at start so the first calm-down and first flee transitions can fire.
+		primeraVezSaleAsustado = true;
+		primeraVezCampoDeVisionDesact = true;
+	}
+
+	public virtual void Update()
+	{
+		bool flag = default(bool);
+		if (reapareceAnnimal)
+		{
+			// Once the wait is reached the timer is reset and the animal reactivated.
+			flag = !(CronometroReaparecerAnimal(tiempoEsperaReaparicionAnimal) >= tiempoEsperaReaparicionAnimal);
+			if (!flag)
+			{
+				tiempoReaparicionAnimal = 0f;
+				animal.SetActive(value: true);
+				reapareceAnnimal = false;
+			}
+		}
+		else
+		{
+			flag = !scriptAnimales.animalMuerto;
+			if (flag)
+			{
+				// Rearms the death flags while alive, so the next death runs its sequence once.
+				primeraVezMuerte = true;
+				primeraVezAnimMuerte = true;
+				// Behaviour is picked by the object's exact name; other names do not move.
+				if (animal.name == "Gallina")
+				{
+					MovimientoAnimalDesconfiado();
+				}
+				else if (animal.name == "Cerdo")
+				{
+					MovimientoAnimalConfiado();
+				}
+			}
+			else
+			{
+				// Started every frame while the animal is dead; only the flags inside keep the
+				// effects from repeating.
+				StartCoroutine_Auto(EsperarAnimacionMuerteAnimal(2f));
+			}
+		}
+		if (restablecerVariablesAnimal)
+		{
+			StartCoroutine_Auto(RestablecerVariablesAnimal());
+			restablecerVariablesAnimal = false;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

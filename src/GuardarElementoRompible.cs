@@ -1,0 +1,60 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class GuardarElementoRompible : MonoBehaviour
+{
+	public int identificador;
+
+	public int tamanoIdentificador;
+
+	public float vidaActualElemento;
+
+	public bool primeraVezGuardar;
+
+	public string nombreElementoRompible;
+
+	public int elementoRompibleDestruido;
+
+	public GuardarElementoRompible()
+	{
+		primeraVezGuardar = true;
+	}
+
+	/// <summary>
+	/// Keys are a fixed prefix plus the object name, so two objects with the same name write to the
+	/// same keys.
+	/// </summary>
+	public virtual void GuardarDatosElementos(string indentificador)
+	{
+		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("HaGuardado", indentificador), 1);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("vidaActualElemento", indentificador), vidaActualElemento);
+		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("SeHaDestruido", indentificador), elementoRompibleDestruido);
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+		bool flag = default(bool);
+		flag = menuPausa.guardarPartida;
+		if (flag)
+		{
+			flag = primeraVezGuardar;
+			if (flag)
+			{
+				// Saves once per object lifetime; primeraVezGuardar is never set back to true
+				// here.
+				GuardarDatosElementos(name);
+				primeraVezGuardar = false;
+			}
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,75 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class GuardarTransformElemento : MonoBehaviour
+{
+	public int identificador;
+
+	public int tamanoIdentificador;
+
+	public virtual void Start()
+	{
+		bool flag = default(bool);
+		// The instance ID is unique only within the current session, so saved names depend on the
+		// run that created them.
+		identificador = GetInstanceID();
+		string indentificador = Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, identificador);
+		tamanoIdentificador = indentificador.Length;
+		flag = General.estaCreandoElemento;
+		if (flag)
+		{
+			// Removes the clone suffix and appends the ID so each placed object gets its own key
+			// prefix.
+			name = name.Replace("(Clone)", string.Empty);
+			name = Boo.Lang.Runtime.RuntimeServices.op_Addition(name, identificador);
+			GuardarDatosElementos(name);
+			General.GuardarIdentificadores();
+		}
+	}
+
+	public virtual void GuardarDatosElementos(string indentificador)
+	{
+		// No bounds check: the shared counter must stay below the length of the array.
+		General.arrayIndentificadores[General.contadorIndentificadores] = indentificador;
+		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("tamano", indentificador), tamanoIdentificador);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionx", indentificador), transform.position.x);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positiony", indentificador), transform.position.y);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionz", indentificador), transform.position.z);
+		// These store quaternion components x, y and z, not Euler angles; w is not saved.
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.rotation.x);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.rotation.y);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.rotation.z);
+		General.contadorIndentificadores++;
+	}
+
+	public virtual void GuardarDatosElementosConBoton(string indentificador)
+	{
+		// The argument is always replaced by the object name.
+		indentificador = name;
+		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("tamano", indentificador), tamanoIdentificador);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionx", indentificador), transform.position.x);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positiony", indentificador), transform.position.y);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionz", indentificador), transform.position.z);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.rotation.x);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.rotation.y);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.rotation.z);
+	}
+
+	public virtual void Update()
+	{
+		bool flag = default(bool);
+		// G re-saves the transform under the same keys, without adding to the identifier list.
+		flag = Input.GetKeyDown(KeyCode.G);
+		if (flag)
+		{
+			print("gurada cube");
+			GuardarDatosElementosConBoton(string.Empty);
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
