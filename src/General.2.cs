@@ -15,14 +15,14 @@ public partial class General : MonoBehaviour
 		// slot index, so bench "X", slot 2 reads "tiempoElementoCrafteandoConstruccionX2". Saving
 		// must build the same keys.
 		script.tiempoElementoCrafteandoConstruccion[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoConstruccion", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoConstruccion[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoConstruccion", nombreBancoConstruccion), numeroElemento)));
+		script.estaCrafteandoElementoConstruccion[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoConstruccion", nombreBancoConstruccion), numeroElemento)));
 		script.pestanaDelElementoCrafteandoseConstruccion[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseConstruccion", nombreBancoConstruccion), numeroElemento));
 		// A key that was never saved reads as 0 through GetInt and GetFloat, so a slot with no
 		// saved data comes back with zero time, position and amount.
 		script.poscicionElementoCrafteandoseConstruccion[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseConstruccion", nombreBancoConstruccion), numeroElemento));
 		script.numeroElementoAFabricarConstruccion[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarConstruccion", nombreBancoConstruccion), numeroElemento));
 		script.nombreTexturaCogerElementoCreadoConstruccion[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoConstruccion", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasConstruccion[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasConstruccion", nombreBancoConstruccion), numeroElemento)));
+		script.flechasDesactivadasConstruccion[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasConstruccion", nombreBancoConstruccion), numeroElemento)));
 		// This flag is only written here, set to 0 for this bench and slot once its group has been
 		// read. PlayerPrefs keeps the change in memory until PlayerPrefs.Save or a normal quit.
 		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoConstruccion", nombreBancoConstruccion), numeroElemento), 0);
@@ -30,56 +30,56 @@ public partial class General : MonoBehaviour
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Paredes.
 		script.nombreElementoCrafteandoParedes[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoParedes", nombreBancoConstruccion), numeroElemento));
 		script.tiempoElementoCrafteandoParedes[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoParedes", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoParedes[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoParedes", nombreBancoConstruccion), numeroElemento)));
+		script.estaCrafteandoElementoParedes[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoParedes", nombreBancoConstruccion), numeroElemento)));
 		script.pestanaDelElementoCrafteandoseParedes[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseParedes", nombreBancoConstruccion), numeroElemento));
 		script.poscicionElementoCrafteandoseParedes[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseParedes", nombreBancoConstruccion), numeroElemento));
 		script.numeroElementoAFabricarParedes[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarParedes", nombreBancoConstruccion), numeroElemento));
 		script.nombreTexturaCogerElementoCreadoParedes[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoParedes", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasParedes[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasParedes", nombreBancoConstruccion), numeroElemento)));
+		script.flechasDesactivadasParedes[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasParedes", nombreBancoConstruccion), numeroElemento)));
 		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoParedes", nombreBancoConstruccion), numeroElemento), 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Columnas.
 		script.nombreElementoCrafteandoColumnas[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoColumnas", nombreBancoConstruccion), numeroElemento));
 		script.tiempoElementoCrafteandoColumnas[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoColumnas", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoColumnas[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoColumnas", nombreBancoConstruccion), numeroElemento)));
+		script.estaCrafteandoElementoColumnas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoColumnas", nombreBancoConstruccion), numeroElemento)));
 		script.pestanaDelElementoCrafteandoseColumnas[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseColumnas", nombreBancoConstruccion), numeroElemento));
 		script.poscicionElementoCrafteandoseColumnas[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseColumnas", nombreBancoConstruccion), numeroElemento));
 		script.numeroElementoAFabricarColumnas[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarColumnas", nombreBancoConstruccion), numeroElemento));
 		script.nombreTexturaCogerElementoCreadoColumnas[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoColumnas", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasColumnas[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasColumnas", nombreBancoConstruccion), numeroElemento)));
+		script.flechasDesactivadasColumnas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasColumnas", nombreBancoConstruccion), numeroElemento)));
 		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoColumnas", nombreBancoConstruccion), numeroElemento), 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Suelos.
 		script.nombreElementoCrafteandoSuelos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoSuelos", nombreBancoConstruccion), numeroElemento));
 		script.tiempoElementoCrafteandoSuelos[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoSuelos", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoSuelos[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoSuelos", nombreBancoConstruccion), numeroElemento)));
+		script.estaCrafteandoElementoSuelos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoSuelos", nombreBancoConstruccion), numeroElemento)));
 		script.pestanaDelElementoCrafteandoseSuelos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseSuelos", nombreBancoConstruccion), numeroElemento));
 		script.poscicionElementoCrafteandoseSuelos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseSuelos", nombreBancoConstruccion), numeroElemento));
 		script.numeroElementoAFabricarSuelos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarSuelos", nombreBancoConstruccion), numeroElemento));
 		script.nombreTexturaCogerElementoCreadoSuelos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoSuelos", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasSuelos[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasSuelos", nombreBancoConstruccion), numeroElemento)));
+		script.flechasDesactivadasSuelos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasSuelos", nombreBancoConstruccion), numeroElemento)));
 		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoSuelos", nombreBancoConstruccion), numeroElemento), 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Tejados.
 		script.nombreElementoCrafteandoTejados[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoTejados", nombreBancoConstruccion), numeroElemento));
 		script.tiempoElementoCrafteandoTejados[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoTejados", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoTejados[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoTejados", nombreBancoConstruccion), numeroElemento)));
+		script.estaCrafteandoElementoTejados[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoTejados", nombreBancoConstruccion), numeroElemento)));
 		script.pestanaDelElementoCrafteandoseTejados[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseTejados", nombreBancoConstruccion), numeroElemento));
 		script.poscicionElementoCrafteandoseTejados[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseTejados", nombreBancoConstruccion), numeroElemento));
 		script.numeroElementoAFabricarTejados[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarTejados", nombreBancoConstruccion), numeroElemento));
 		script.nombreTexturaCogerElementoCreadoTejados[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoTejados", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasTejados[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasTejados", nombreBancoConstruccion), numeroElemento)));
+		script.flechasDesactivadasTejados[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasTejados", nombreBancoConstruccion), numeroElemento)));
 		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoTejados", nombreBancoConstruccion), numeroElemento), 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta OtrosElementos.
 		script.nombreElementoCrafteandoOtrosElementos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoOtrosElementos", nombreBancoConstruccion), numeroElemento));
 		script.tiempoElementoCrafteandoOtrosElementos[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoOtrosElementos[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoOtrosElementos", nombreBancoConstruccion), numeroElemento)));
+		script.estaCrafteandoElementoOtrosElementos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoOtrosElementos", nombreBancoConstruccion), numeroElemento)));
 		script.pestanaDelElementoCrafteandoseOtrosElementos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseOtrosElementos", nombreBancoConstruccion), numeroElemento));
 		script.poscicionElementoCrafteandoseOtrosElementos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseOtrosElementos", nombreBancoConstruccion), numeroElemento));
 		script.numeroElementoAFabricarOtrosElementos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarOtrosElementos", nombreBancoConstruccion), numeroElemento));
 		script.nombreTexturaCogerElementoCreadoOtrosElementos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasOtrosElementos[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasOtrosElementos", nombreBancoConstruccion), numeroElemento)));
+		script.flechasDesactivadasOtrosElementos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasOtrosElementos", nombreBancoConstruccion), numeroElemento)));
 		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoOtrosElementos", nombreBancoConstruccion), numeroElemento), 0);
 		
 		// Ahora acabamos de cargar el número de elementos crafteados, ya descritos en los elementos anteriores antes descritos.

@@ -5,8 +5,7 @@ using UnityEngine.UI;
 /// of this component in the scene. The class holds no state, and every result depends only on the
 /// arguments.
 /// </summary>
-[System.Serializable]
-public class General : MonoBehaviour {
+public partial class General : MonoBehaviour {
     //Este es el sistema de Crafteo
     public static string DimeIngredientesNecesarios(string nombreElemento, int idioma)
     {

@@ -625,7 +625,7 @@ public partial class General : MonoBehaviour
 	{
 		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteando", nombreBancoTrabajo), numeroElemento));
 		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteando", nombreBancoTrabajo), numeroElemento));
-		script.estaCrafteandoElemento[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreBancoTrabajo), numeroElemento)));
+		script.estaCrafteandoElemento[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreBancoTrabajo), numeroElemento)));
 		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandose", nombreBancoTrabajo), numeroElemento));
 		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandose", nombreBancoTrabajo), numeroElemento));
 		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreado", nombreBancoTrabajo), numeroElemento));
@@ -646,12 +646,12 @@ public partial class General : MonoBehaviour
 	{
 		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteando", nombreHorno), numeroElemento));
 		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteando", nombreHorno), numeroElemento));
-		script.estaCrafteandoElemento[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreHorno), numeroElemento)));
+		script.estaCrafteandoElemento[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreHorno), numeroElemento)));
 		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandose", nombreHorno), numeroElemento));
 		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandose", nombreHorno), numeroElemento));
 		script.numeroElementoAFabricar[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricar", nombreHorno), numeroElemento));
 		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreado", nombreHorno), numeroElemento));
-		script.flechasDesactivadas[numeroElemento] = gestionarPartida.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadas", nombreHorno), numeroElemento)));
+		script.flechasDesactivadas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadas", nombreHorno), numeroElemento)));
 		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt(RuntimeServices.op_Addition("contNumeroElementosCraftenado", nombreHorno));
 		// Clears the same "HaGuardadoTiempo" + name + index flag as the workbench loader.
 		// Afterwards Awake restores 0 for this slot until the flag is written as 1 again.

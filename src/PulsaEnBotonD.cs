@@ -1,0 +1,18 @@
+using UnityEngine;
+
+/// <summary>
+/// Button D. estaEnModoSigilo is true while the player sneaks, so animals do not hear him.
+/// </summary>
+[System.Serializable]
+public class PulsaEnBotonD : UnityEngine.MonoBehaviour
+{
+	public static bool estaEnModoSigilo;
+
+	public void Start ()
+	{
+	}
+
+	public void Update ()
+	{
+	}
+}

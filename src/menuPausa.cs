@@ -1,0 +1,19 @@
+using UnityEngine;
+
+/// <summary>
+/// The pause menu. guardarPartida is raised to ask for a save and General clears it once the save
+/// is done.
+/// </summary>
+[System.Serializable]
+public class menuPausa : UnityEngine.MonoBehaviour
+{
+	public static bool guardarPartida;
+
+	public void Start ()
+	{
+	}
+
+	public void Update ()
+	{
+	}
+}
