@@ -8,6 +8,24 @@ public class CampoVisionAnimales : UnityEngine.MonoBehaviour
 {
 	public bool estaDentroCampoVision;
 
+	/// <summary>
+	/// The player steps into the field of view.
+	/// </summary>
+	public void OnTriggerEnter(Collider otro){
+		if(otro.gameObject == Jugabilidad.personaje){
+			estaDentroCampoVision = true;
+		}
+	}
+
+	/// <summary>
+	/// The player steps out of the field of view.
+	/// </summary>
+	public void OnTriggerExit(Collider otro){
+		if(otro.gameObject == Jugabilidad.personaje){
+			estaDentroCampoVision = false;
+		}
+	}
+
 	public void Start ()
 	{
 	}

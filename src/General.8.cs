@@ -985,6 +985,8 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static void GuardarIdentificadoresElementosRompibles()
     {
+        // General.Awake reads this to bring the saved breakable elements back.
+        PlayerPrefs.SetInt("HaGuardoElementosRompibles",1);
         PlayerPrefs.SetInt("tamanoArrayIdentificadoresElementosRompibles",contadorIndentificadoresElementosRompibles);
         for (int i = 0; i < arrayIndentificadoresElementosRompibles.Length; i++)
         {

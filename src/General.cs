@@ -421,7 +421,7 @@ public partial class General : MonoBehaviour
 		}
 		if (PlayerPrefs.GetInt("HaGuardadoTiempoArmas2") == 1)
 		{
-			tiempoTranscurridoA2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoArma2");
+			tiempoTranscurridoA2 = PlayerPrefs.GetFloat("tiempoElementoCrafteandoArmas2");
 		}
 		else
 		{

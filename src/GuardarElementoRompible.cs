@@ -33,8 +33,30 @@ public class GuardarElementoRompible : MonoBehaviour
 		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("SeHaDestruido", indentificador), elementoRompibleDestruido);
 	}
 
+	/// <summary>
+	/// The first time, the element registers itself under its name and instance ID with its
+	/// transform, as GuardarTransformElemento does for placed pieces. A loaded game skips it.
+	/// </summary>
 	public virtual void Start()
 	{
+		if (General.entraPrimeraVezElementoRompible)
+		{
+			identificador = GetInstanceID();
+			tamanoIdentificador = (string.Empty + identificador).Length;
+			name = name.Replace("(Clone)", string.Empty) + identificador;
+			nombreElementoRompible = name;
+			General.arrayIndentificadoresElementosRompibles[General.contadorIndentificadoresElementosRompibles++] = name;
+			PlayerPrefs.SetInt("tamano" + name, tamanoIdentificador);
+			PlayerPrefs.SetFloat("positionx" + name, transform.position.x);
+			PlayerPrefs.SetFloat("positiony" + name, transform.position.y);
+			PlayerPrefs.SetFloat("positionz" + name, transform.position.z);
+			PlayerPrefs.SetFloat("rotationx" + name, transform.eulerAngles.x);
+			PlayerPrefs.SetFloat("rotationy" + name, transform.eulerAngles.y);
+			PlayerPrefs.SetFloat("rotationz" + name, transform.eulerAngles.z);
+			PlayerPrefs.SetFloat("scalex" + name, transform.localScale.x);
+			PlayerPrefs.SetFloat("scaley" + name, transform.localScale.y);
+			PlayerPrefs.SetFloat("scalez" + name, transform.localScale.z);
+		}
 	}
 
 	public virtual void Update()

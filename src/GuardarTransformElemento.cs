@@ -37,10 +37,10 @@ public class GuardarTransformElemento : MonoBehaviour
 		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionx", indentificador), transform.position.x);
 		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positiony", indentificador), transform.position.y);
 		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionz", indentificador), transform.position.z);
-		// These store quaternion components x, y and z, not Euler angles; w is not saved.
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.rotation.x);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.rotation.y);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.rotation.z);
+		// These store the Euler angles, which the loaders put back into eulerAngles.
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.eulerAngles.x);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.eulerAngles.y);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.eulerAngles.z);
 		General.contadorIndentificadores++;
 	}
 
@@ -52,9 +52,9 @@ public class GuardarTransformElemento : MonoBehaviour
 		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionx", indentificador), transform.position.x);
 		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positiony", indentificador), transform.position.y);
 		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionz", indentificador), transform.position.z);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.rotation.x);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.rotation.y);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.rotation.z);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.eulerAngles.x);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.eulerAngles.y);
+		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.eulerAngles.z);
 	}
 
 	public virtual void Update()

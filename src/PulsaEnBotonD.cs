@@ -8,6 +8,13 @@ public class PulsaEnBotonD : UnityEngine.MonoBehaviour
 {
 	public static bool estaEnModoSigilo;
 
+	/// <summary>
+	/// Button D switches stealth on and off.
+	/// </summary>
+	public void PulsaEnBoton(){
+		estaEnModoSigilo = !estaEnModoSigilo;
+	}
+
 	public void Start ()
 	{
 	}

@@ -10,8 +10,29 @@ public class RecogerElementos : UnityEngine.MonoBehaviour
 	public int numeroElementosObtenidos;
 	public int tamanoIdentificador;
 
+	/// <summary>
+	/// A new drop registers itself under its name and instance ID with the keys the loader's
+	/// "Cargar Materiales" branch reads. A loaded game skips it.
+	/// </summary>
 	public void Start ()
 	{
+		if(General.entraPrimeraVezMateriales){
+			string nombreMaterial = name.Replace("(Clone)", string.Empty);
+			int identificador = GetInstanceID();
+			tamanoIdentificador = (string.Empty + identificador).Length;
+			name = nombreMaterial + identificador;
+			General.arrayIndentificadores[General.contadorIndentificadores++] = name;
+			PlayerPrefs.SetInt("tamano" + name, tamanoIdentificador);
+			PlayerPrefs.SetFloat("positionx" + name, transform.position.x);
+			PlayerPrefs.SetFloat("positiony" + name, transform.position.y);
+			PlayerPrefs.SetFloat("positionz" + name, transform.position.z);
+			PlayerPrefs.SetFloat("rotationx" + name, transform.eulerAngles.x);
+			PlayerPrefs.SetFloat("rotationy" + name, transform.eulerAngles.y);
+			PlayerPrefs.SetFloat("rotationz" + name, transform.eulerAngles.z);
+			PlayerPrefs.SetInt("numeroElementosMaterial" + name, numeroElementosObtenidos);
+			PlayerPrefs.SetInt("esMadera" + name, nombreMaterial == "Madera" ? 1 : 0);
+			PlayerPrefs.SetString("nombreMeshMaterial" + name, ((MeshFilter)hijo.GetComponent(typeof(MeshFilter))).mesh.name);
+		}
 	}
 
 	public void Update ()

@@ -8,6 +8,11 @@ public class SeleccionDeIdiomas : UnityEngine.MonoBehaviour
 {
 	public static int indiceIdioma;
 
+	public void Awake ()
+	{
+		indiceIdioma = PlayerPrefs.GetInt("indiceIdioma");
+	}
+
 	public void Start ()
 	{
 	}

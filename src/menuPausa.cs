@@ -9,6 +9,13 @@ public class menuPausa : UnityEngine.MonoBehaviour
 {
 	public static bool guardarPartida;
 
+	/// <summary>
+	/// The pause menu's save button asks for a save.
+	/// </summary>
+	public void PulsaEnBotonGuardar(){
+		guardarPartida = true;
+	}
+
 	public void Start ()
 	{
 	}

@@ -93,6 +93,30 @@ public class sincronizarEquipo : UnityEngine.MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// A slot's drag event passes the slot's image: records where the item came from, its slot, type
+	/// and sprite, empties the slot, hides its bar or counter and opens the delete dialog.
+	/// </summary>
+	public void ArrastrarParaEliminar(Image slot){
+		posicionArrayElementoDrag = System.Array.IndexOf(objetosEquipo, slot);
+		bool esEquipo = posicionArrayElementoDrag >= 0;
+		if(!esEquipo){
+			posicionArrayElementoDrag = System.Array.IndexOf(Baules.objetosBaules, slot);
+		}
+		desdeDondeArratraParaEliminar = esEquipo ? "Equipo" : "Baul";
+		tipoElementoDrag = General.DimeQueTipoElementoEres(slot.sprite.name);
+		imagenAnteriorAEliminar = slot.sprite;
+		slot.sprite = General.DameTexturaObjetoSegunNombre("Vacio Bolsa");
+		if(tipoElementoDrag == "Arma"){
+			(esEquipo ? vidaMenuArmas : Baules.vidaMenuArmasBaules)[posicionArrayElementoDrag].gameObject.SetActive(false);
+		} else if(tipoElementoDrag == "Recolectable" || tipoElementoDrag == "ConstruccionC" || tipoElementoDrag == "Consumible"){
+			(esEquipo ? numeroObjetosColectables : Baules.numeroObjetosRecolectablesBaules)[posicionArrayElementoDrag].gameObject.SetActive(false);
+		}
+		MenuEliminarElemento.estaEnMenuEliminarElemento = true;
+		MenuEliminarElemento.textoEliminarElemento.text = imagenAnteriorAEliminar.name;
+		MenuEliminarElemento.menuEliminarElemento.SetActive(true);
+	}
+
 	public void Awake ()
 	{
 		// The inspector objects are copied into the static fields because the static methods and

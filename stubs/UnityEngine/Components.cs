@@ -139,6 +139,13 @@ namespace UnityEngine
 		public int nameHash;
 	}
 
+	public class EventoAnimacion
+	{
+		public string estado, metodo;
+		public float segundos;
+		public GameObject destino;
+	}
+
 	public class Animator : Behaviour
 	{
 		public string estado = string.Empty;
@@ -146,8 +153,8 @@ namespace UnityEngine
 		[NonSerialized] Dictionary<string, bool> booleanos = new Dictionary<string, bool>();
 
 		[NonSerialized] internal float tiempoEnEstado;
-		/// <summary>Animation events: (state, seconds into it, method called on the object's scripts).</summary>
-		public List<KeyValuePair<string, KeyValuePair<float, string>>> eventos = new List<KeyValuePair<string, KeyValuePair<float, string>>>();
+		/// <summary>Animation events: once a state has played its seconds, its method is called on the scripts of an object.</summary>
+		public List<EventoAnimacion> eventos = new List<EventoAnimacion>();
 
 		public void Play(string stateName)
 		{
@@ -156,27 +163,18 @@ namespace UnityEngine
 			Motor.Registrar("animación de " + name + ": " + stateName);
 		}
 
-		/// <summary>The clip of a state calls metodo on this object's scripts once it has played segundos.</summary>
-		public void Evento(string estado, float segundos, string metodo)
+		public void CrossFade(string stateName, float transitionDuration, int layer, float normalizedTime)
 		{
-			eventos.Add(new KeyValuePair<string, KeyValuePair<float, string>>(estado, new KeyValuePair<float, string>(segundos, metodo)));
+			Play(stateName);
 		}
 
 		internal void Avanzar(float dt)
 		{
 			float antes = tiempoEnEstado;
 			tiempoEnEstado += dt;
-			foreach (KeyValuePair<string, KeyValuePair<float, string>> e in eventos.ToArray())
-				if (e.Key == estado && antes < e.Value.Key && tiempoEnEstado >= e.Value.Key)
-				{
-					string metodo = e.Value.Value;
-					Motor.Proteger(() => gameObject.SendMessage(metodo, null));
-				}
-		}
-
-		public void CrossFade(string stateName, float transitionDuration, int layer, float normalizedTime)
-		{
-			Play(stateName);
+			foreach (EventoAnimacion e in eventos.ToArray())
+				if (e.estado == estado && antes < e.segundos && tiempoEnEstado >= e.segundos)
+					Motor.Proteger(() => (e.destino ?? gameObject).SendMessage(e.metodo, null));
 		}
 
 		public void SetBool(string name, bool value) { booleanos[name] = value; }
