@@ -31,10 +31,17 @@ public Button[] arrayDificultad;
 		seguridad="CLAVE_SEGURIDAD_PLACEHOLDER";
 }
 	/// <summary>
-	/// Currently sends nothing; the recorded counters stay only in this component.
+	/// Posts the five counters and the security value, as form fields named like them, to the page.
 	/// </summary>
 	public void GuardarDatosEnBaseDeDatos () {//Sub para enviar los datos recogidos en el analisis a la base de datos
-		
+		WWWForm form = new WWWForm();
+		form.AddField("contJugabilidad", contJugabilidad);
+		form.AddField("contGraficos", contGraficos);
+		form.AddField("contSonido", contSonido);
+		form.AddField("contDiversion", contDiversion);
+		form.AddField("contDificultad", contDificultad);
+		form.AddField("seguridad", seguridad);
+		new WWW(paginaGuadarDatosAnalisisEnBaseDeDatos, form);
 	}
 	/// <summary>
 	/// The stored value is whatever number the pressed button passes; no range is checked.

@@ -11,6 +11,9 @@ public class Baules : UnityEngine.MonoBehaviour
 	public Image[] objetosBaulesEscena;
 	public Text[] numeroObjetosRecolectablesBaulesEscena;
 	public Image[] vidaMenuArmasBaulesEscena;
+	public string[] nombreAlmacenBaulesEscena;
+	public int[] vidaElementosBaulesEscena;
+	public int[] contadoresObjetosRecolectablesBaulesEscena;
 
 	public static Image[] objetosBaules;
 	public static Text[] numeroObjetosRecolectablesBaules;
@@ -26,6 +29,9 @@ public class Baules : UnityEngine.MonoBehaviour
 		objetosBaules = objetosBaulesEscena;
 		numeroObjetosRecolectablesBaules = numeroObjetosRecolectablesBaulesEscena;
 		vidaMenuArmasBaules = vidaMenuArmasBaulesEscena;
+		nombreAlmacenBaules = nombreAlmacenBaulesEscena;
+		vidaElementosBaules = vidaElementosBaulesEscena;
+		contadoresObjetosRecolectablesBaules = contadoresObjetosRecolectablesBaulesEscena;
 	}
 
 	public void Start ()

@@ -50,10 +50,12 @@ public class PasosDefinitivos : UnityEngine.MonoBehaviour
 	
 	public void Start ()
 	{
+		// One footstep loop for the whole life of the player; started from Update it would add a loop
+		// every frame, and a step would sound every frame whatever the speed.
+		StartCoroutine(Pasos());
 	}
 	
 	public void Update ()
 	{
-		StartCoroutine(Pasos());
 	}
 }

@@ -55,6 +55,11 @@ namespace UnityEngine
 
 		public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
 
+		public T[] GetComponents<T>() where T : Component
+		{
+			return componentes.FindAll(c => c is T && !c.destruido).ConvertAll(c => (T)c).ToArray();
+		}
+
 		public Component AddComponent(Type componentType)
 		{
 			Component c = (Component)Activator.CreateInstance(componentType);

@@ -44,6 +44,12 @@ namespace UnityEngine
 		/// <summary>An object kept outside the scene (a prefab): no messages, unseen by Find, until instantiated.</summary>
 		public static GameObject Prefab(string name) { return new GameObject(name, false); }
 
+		/// <summary>An object of the scene by name, active or not (the host's lookup, unlike Find).</summary>
+		public static GameObject Buscar(string nombre)
+		{
+			return GameObject.Find(nombre) ?? objetos.Find(go => go.name == nombre && !go.destruido);
+		}
+
 		/// <summary>Loads the scene now, as the game's first scene is loaded.</summary>
 		public static void Cargar(string escena)
 		{
@@ -138,7 +144,11 @@ namespace UnityEngine
 			Application.loadedLevelName = escena;
 			Registrar("escena cargada " + escena);
 			porDespertar = new List<MonoBehaviour>();
-			Escenas[escena]();
+			// What the builder sets up is the scene as it opens, not a change a player sees.
+			Action<string> salida = Salida;
+			Salida = null;
+			try { Escenas[escena](); }
+			finally { Salida = salida; }
 			List<MonoBehaviour> lista = porDespertar;
 			porDespertar = null;
 			foreach (MonoBehaviour mb in lista) Despertar(mb);
