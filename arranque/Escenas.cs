@@ -400,12 +400,13 @@ public static class Escenas
 		return pieza;
 	}
 
-	/// <summary>A breakable element's prefab: the copy that PadreElementoRompible makes, which saves itself.</summary>
+	/// <summary>A breakable element's prefab: the copy that PadreElementoRompible makes, which saves itself.
+	/// Its own PadreElementoRompible is already not first, as in the copies, so a placed one makes no second copy.</summary>
 	static GameObject Rompible(string nombre)
 	{
 		GameObject rompible = Prefab(nombre);
 		rompible.tag = "ElementoRompible";
-		rompible.AddComponent<PadreElementoRompible>().mismoElementoRompibleAInstanciar = rompible;
+		rompible.AddComponent<PadreElementoRompible>().primeraVez = false;
 		rompible.AddComponent<GuardarElementoRompible>().vidaActualElemento = General.DimeVidaMaximaElementoRompible(nombre);
 		return rompible;
 	}
@@ -417,7 +418,7 @@ public static class Escenas
 		GameObject animal = Obj(nombre, grupo);
 		Animales animales = animal.AddComponent<Animales>();
 		animales.velocidadCorrerAnimal = 0.1f;
-		animal.AddComponent<Animator>();
+		animal.AddComponent<Animator>().estadoPorDefecto = "Idle " + nombre;
 		animal.AddComponent<AudioSource>();
 		animal.AddComponent<Rigidbody>();
 		animal.AddComponent<BoxCollider>().isTrigger = true;

@@ -504,7 +504,7 @@ public partial class General : MonoBehaviour
 					comprobar = false;
 				}
 			}
-			else if (contComprobar < 99)
+			else if (contComprobar <= 99)
 			{
 				// Example: a stack of 40 plus 5 made gives 45, the new count for that single slot.
 				numeroElementosAPonerEnEquipo = 1;

@@ -1000,7 +1000,7 @@ public partial class General : MonoBehaviour {
 
 	/// <summary>
 	/// The keys are material names (Madera, Piedra...), not breakable names, so "Nogal" returns
-	/// false. Meat names are not listed either, so they return false.
+	/// false. The meat that animals drop counts too, so a saved drop comes back.
 	/// </summary>
 	public virtual bool DimeSiEsMaterial (string nombreElemento){
 
@@ -1066,6 +1066,14 @@ public partial class General : MonoBehaviour {
 			break;		
 
 		case "Coco":
+			devolver = true;
+			break;
+
+		case "Muslo de Pollo":
+			devolver = true;
+			break;
+
+		case "Chuleta de Cerdo":
 			devolver = true;
 			break;
 			
@@ -1245,7 +1253,7 @@ public partial class General : MonoBehaviour {
 				cuantoQuita = 70;
 				break;
 
-			case "Cuchillo de Madera":
+			case "Cuchillo de Piedra":
 				cuantoQuita = 35;
 				break;
 				

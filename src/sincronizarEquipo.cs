@@ -135,6 +135,8 @@ public class sincronizarEquipo : UnityEngine.MonoBehaviour
 		barraConocimientoPersonaje = barraConocimientoPersonajeEscena;
 		colorVerdeEstatico = colorVerde;
 		armasEnManoEstatico = armasEnMano;
+		// The last slot's index: General.CogerElementoCrafteado looks for an empty slot up to it.
+		numeroMaximoArmas = objetosEquipoEscena.Length - 1;
 	}
 
 	public void Start ()

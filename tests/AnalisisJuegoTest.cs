@@ -4,15 +4,15 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using UnityEngine;
 using Xunit;
 
 public class AnalisisJuegoTest
 {
+	// Job 14 and issue 5: the ratings chosen with the buttons, then sent, land in the stand-in server's file.
 	[Fact]
 	public void ValoracionElegidaConLosBotonesLlegaAlFicheroDelServidor()
 	{
-		Preparar.Limpio();
+		Preparar.Abrir("Proximamente");
 		string fichero = Path.GetTempFileName();
 		TcpListener libre = new TcpListener(IPAddress.Loopback, 0);
 		libre.Start();
@@ -23,13 +23,10 @@ public class AnalisisJuegoTest
 		Environment.SetEnvironmentVariable("WWW_SERVIDOR", "127.0.0.1:" + puerto);
 		try
 		{
-			AnalisisJuego analisis = Motor.Prefab("AnalisisJuego").AddComponent<AnalisisJuego>();
-			analisis.AnalisisJugabilidad(4);
-			analisis.AnalisisGraficos(3);
-			analisis.AnalisisSonido(5);
-			analisis.AnalisisDiversion(2);
-			analisis.AnalisisDificultad(1);
-			analisis.GuardarDatosEnBaseDeDatos();
+			Preparar.Ordenes("enviar \"Analisis Juego\" AnalisisJugabilidad 2", "enviar \"Analisis Juego\" AnalisisJugabilidad 4",
+				"enviar \"Analisis Juego\" AnalisisGraficos 3", "enviar \"Analisis Juego\" AnalisisSonido 5",
+				"enviar \"Analisis Juego\" AnalisisDiversion 2", "enviar \"Analisis Juego\" AnalisisDificultad 1",
+				"enviar \"Analisis Juego\" GuardarDatosEnBaseDeDatos");
 			string datos = "";
 			for (Stopwatch reloj = Stopwatch.StartNew(); !datos.EndsWith("\n") && reloj.ElapsedMilliseconds < 5000; Thread.Sleep(20))
 				using (StreamReader lector = new StreamReader(new FileStream(fichero, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))

@@ -61,6 +61,17 @@ public static class Preparar
 		foreach (string linea in lineas) Programa.Ejecutar(linea);
 	}
 
+	/// <summary>The start printed this change.</summary>
+	public static void Visto(string linea)
+	{
+		Xunit.Assert.Contains("  > " + linea, Lineas);
+	}
+
+	public static void NoVisto(string linea)
+	{
+		Xunit.Assert.DoesNotContain("  > " + linea, Lineas);
+	}
+
 	public static T Script<T>(string objeto) where T : Component
 	{
 		return Motor.Buscar(objeto).GetComponent<T>();

@@ -149,6 +149,8 @@ namespace UnityEngine
 	public class Animator : Behaviour
 	{
 		public string estado = string.Empty;
+		/// <summary>The controller's default state: as in Unity, the Animator starts from it again when its object is activated again.</summary>
+		public string estadoPorDefecto = string.Empty;
 		[NonSerialized] Dictionary<string, float> numeros = new Dictionary<string, float>();
 		[NonSerialized] Dictionary<string, bool> booleanos = new Dictionary<string, bool>();
 
@@ -166,6 +168,11 @@ namespace UnityEngine
 		public void CrossFade(string stateName, float transitionDuration, int layer, float normalizedTime)
 		{
 			Play(stateName);
+		}
+
+		internal void Reiniciar()
+		{
+			if (estadoPorDefecto.Length > 0) Play(estadoPorDefecto);
 		}
 
 		internal void Avanzar(float dt)

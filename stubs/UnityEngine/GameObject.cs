@@ -43,7 +43,18 @@ namespace UnityEngine
 			activo = value;
 			if (!enEscena) return;
 			Motor.Registrar((value ? "mostrado " : "ocultado ") + name);
-			if (value) EntrarEnEscena();
+			if (value)
+			{
+				ReiniciarAnimadores();
+				EntrarEnEscena();
+			}
+		}
+
+		/// <summary>An object activated again starts its Animators, and its active children's, from their default state.</summary>
+		void ReiniciarAnimadores()
+		{
+			foreach (Component c in componentes) if (c is Animator) ((Animator)c).Reiniciar();
+			foreach (Transform hijo in transform.hijos) if (hijo.gameObject.activo) hijo.gameObject.ReiniciarAnimadores();
 		}
 
 		public Component GetComponent(Type type)

@@ -103,6 +103,13 @@ namespace UnityEngine
 
 		internal static void FinDeFotograma()
 		{
+			Destruir();
+			if (escenaPendiente != null) CargarPendiente();
+			PlayerPrefs.Save();
+		}
+
+		static void Destruir()
+		{
 			foreach (Object o in destruir.ToArray())
 			{
 				if (o.destruido) continue;
@@ -120,8 +127,6 @@ namespace UnityEngine
 				}
 			}
 			destruir.Clear();
-			if (escenaPendiente != null) CargarPendiente();
-			PlayerPrefs.Save();
 		}
 
 		static void Quitar(GameObject go)
@@ -152,6 +157,8 @@ namespace UnityEngine
 			List<MonoBehaviour> lista = porDespertar;
 			porDespertar = null;
 			foreach (MonoBehaviour mb in lista) Despertar(mb);
+			// The load ends its frame: what the scripts destroyed while waking is gone.
+			Destruir();
 		}
 
 		/// <summary>Awake once, when the script's object is first active in the scene; Start waits for the next frame.</summary>
