@@ -73,7 +73,6 @@ namespace UnityEngine
 	public class Collider : Component
 	{
 		public bool isTrigger;
-		public bool enabled = true;
 	}
 
 	public class BoxCollider : Collider { }
@@ -101,7 +100,6 @@ namespace UnityEngine
 	{
 		public AudioClip clip;
 		public bool loop;
-		public float volume = 1f;
 		[SerializeField] bool silenciado;
 
 		public bool mute

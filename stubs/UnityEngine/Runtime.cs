@@ -7,7 +7,6 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime;
-		public static float time { get { return (float)Motor.tiempo; } }
 	}
 
 	public enum KeyCode { None, C, D, G, I, M }

@@ -1,5 +1,6 @@
-// Stand-in for Unity's WWW and WWWForm (UnityEngine): not the game. new WWW(url, form) starts a real HTTP POST
-// (application/x-www-form-urlencoded) in the background, but never to the URL's own host: the environment
+// Stand-in for Unity's WWW and WWWForm (UnityEngine): not the game. new WWW(url, form) makes a real HTTP POST
+// (application/x-www-form-urlencoded) and waits for its answer, so it is done on return (and the start's input
+// can end right after it); never to the URL's own host: the environment
 // variable WWW_SERVIDOR ("host:port", a loopback address) takes the host and port's place, with scheme http.
 // Without it, or with a host not on this machine, nothing is sent and error says why.
 using System;
@@ -24,9 +25,7 @@ namespace UnityEngine
 		{
 			Timeout = TimeSpan.FromSeconds(30)
 		};
-		volatile bool hecho;
-
-		public bool isDone { get { return hecho; } }
+		public bool isDone { get { return true; } }
 		/// <summary>The answer's body; empty until done or on failure.</summary>
 		public string text { get; private set; }
 		/// <summary>Null on success; else why it failed ("404 Not Found", a network error, or not sent).</summary>
@@ -39,10 +38,9 @@ namespace UnityEngine
 			if (destino == null)
 			{
 				error = "Not sent: WWW_SERVIDOR is not set to an address on this machine (host:port), so " + url + " was not called";
-				hecho = true;
 				return;
 			}
-			Task.Run(() => Enviar(destino, new FormUrlEncodedContent(form.campos)));
+			Enviar(destino, new FormUrlEncodedContent(form.campos)).GetAwaiter().GetResult();
 		}
 
 		/// <summary>The URL with WWW_SERVIDOR's host and port, scheme http; null if that is not a loopback address.</summary>
@@ -70,7 +68,6 @@ namespace UnityEngine
 			{
 				error = e.Message;
 			}
-			hecho = true;
 		}
 	}
 }
