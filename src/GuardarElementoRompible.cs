@@ -46,13 +46,7 @@ public class GuardarElementoRompible : MonoBehaviour
 			name = name.Replace("(Clone)", string.Empty) + identificador;
 			nombreElementoRompible = name;
 			General.arrayIndentificadoresElementosRompibles[General.contadorIndentificadoresElementosRompibles++] = name;
-			PlayerPrefs.SetInt("tamano" + name, tamanoIdentificador);
-			PlayerPrefs.SetFloat("positionx" + name, transform.position.x);
-			PlayerPrefs.SetFloat("positiony" + name, transform.position.y);
-			PlayerPrefs.SetFloat("positionz" + name, transform.position.z);
-			PlayerPrefs.SetFloat("rotationx" + name, transform.eulerAngles.x);
-			PlayerPrefs.SetFloat("rotationy" + name, transform.eulerAngles.y);
-			PlayerPrefs.SetFloat("rotationz" + name, transform.eulerAngles.z);
+			GuardarTransformElemento.GuardarTamanoYTransform(name, tamanoIdentificador, transform);
 			PlayerPrefs.SetFloat("scalex" + name, transform.localScale.x);
 			PlayerPrefs.SetFloat("scaley" + name, transform.localScale.y);
 			PlayerPrefs.SetFloat("scalez" + name, transform.localScale.z);

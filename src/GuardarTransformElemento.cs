@@ -57,6 +57,20 @@ public class GuardarTransformElemento : MonoBehaviour
 		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.eulerAngles.z);
 	}
 
+	/// <summary>
+	/// The suffix length, position and Euler angles under an element's name: the keys the loaders read.
+	/// </summary>
+	public static void GuardarTamanoYTransform(string nombre, int tamano, Transform elemento)
+	{
+		PlayerPrefs.SetInt("tamano" + nombre, tamano);
+		PlayerPrefs.SetFloat("positionx" + nombre, elemento.position.x);
+		PlayerPrefs.SetFloat("positiony" + nombre, elemento.position.y);
+		PlayerPrefs.SetFloat("positionz" + nombre, elemento.position.z);
+		PlayerPrefs.SetFloat("rotationx" + nombre, elemento.eulerAngles.x);
+		PlayerPrefs.SetFloat("rotationy" + nombre, elemento.eulerAngles.y);
+		PlayerPrefs.SetFloat("rotationz" + nombre, elemento.eulerAngles.z);
+	}
+
 	public virtual void Update()
 	{
 		bool flag = default(bool);

@@ -22,13 +22,7 @@ public class RecogerElementos : UnityEngine.MonoBehaviour
 			tamanoIdentificador = (string.Empty + identificador).Length;
 			name = nombreMaterial + identificador;
 			General.arrayIndentificadores[General.contadorIndentificadores++] = name;
-			PlayerPrefs.SetInt("tamano" + name, tamanoIdentificador);
-			PlayerPrefs.SetFloat("positionx" + name, transform.position.x);
-			PlayerPrefs.SetFloat("positiony" + name, transform.position.y);
-			PlayerPrefs.SetFloat("positionz" + name, transform.position.z);
-			PlayerPrefs.SetFloat("rotationx" + name, transform.eulerAngles.x);
-			PlayerPrefs.SetFloat("rotationy" + name, transform.eulerAngles.y);
-			PlayerPrefs.SetFloat("rotationz" + name, transform.eulerAngles.z);
+			GuardarTransformElemento.GuardarTamanoYTransform(name, tamanoIdentificador, transform);
 			PlayerPrefs.SetInt("numeroElementosMaterial" + name, numeroElementosObtenidos);
 			PlayerPrefs.SetInt("esMadera" + name, nombreMaterial == "Madera" ? 1 : 0);
 			PlayerPrefs.SetString("nombreMeshMaterial" + name, ((MeshFilter)hijo.GetComponent(typeof(MeshFilter))).mesh.name);
