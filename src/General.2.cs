@@ -454,6 +454,8 @@ public partial class General : MonoBehaviour
 		int contComprobar = default(int);
 		int contVacios = default(int);
 		bool comprobar = default(bool);
+		// Each check starts anew: a refused check must not leave comprobarMas raised for the next.
+		comprobarMas = false;
 		while (cont < ((System.Array)sincronizarEquipo.objetosEquipo).Length)
 		{
 			if (sincronizarEquipo.objetosEquipo[cont].sprite.name.ToString() == nombreElementoARecoger && sincronizarEquipo.contadoresObjetosColectables[cont] < 99)
@@ -464,8 +466,8 @@ public partial class General : MonoBehaviour
 				// Setting cont to Length ends the search at this slot, even if a later stack of
 				// the same item has more room.
 				cont = ((System.Array)sincronizarEquipo.objetosEquipo).Length;
-				// comprobarMas is a class field, not a local. It marks that a partial stack was
-				// found and is read by both checks below.
+				// comprobarMas is a class field, not a local, cleared at the start of this call. It
+				// marks that a partial stack was found and is read by both checks below.
 				comprobarMas = true;
 			}
 			else

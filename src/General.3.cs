@@ -26,7 +26,8 @@ public partial class General : MonoBehaviour
 				// A slot whose sprite is named "Vacio Bolsa" counts as empty.
 				if (sincronizarEquipo.objetosEquipo[num].sprite.name == "Vacio Bolsa")
 				{
-					// Only these three item types are placed in an empty slot.
+					// Only these three item types are placed in an empty slot; for any other item
+					// the slot stays empty, and the loop still ends there.
 					if (DimeQueTipoElementoEres(nombre) == "Recolectable" || DimeQueTipoElementoEres(nombre) == "ConstruccionC" || DimeQueTipoElementoEres(nombre) == "Consumible")
 					{
 						sincronizarEquipo.objetosEquipo[num].sprite = DameTexturaObjetoSegunNombre(nombre);
@@ -122,14 +123,13 @@ public partial class General : MonoBehaviour
 							}
 						}
 					
-						salidaBucle2 = true;
 					}
-	
+					salidaBucle2 = true;
 				}
 				else
 				{
-					// num advances only past occupied slots, so it stays on the empty slot being
-					// filled.
+					// num advances only past occupied slots, and the first empty slot ends the
+					// loop, whether or not the item was placed in it.
 					num = num + 1;
 				}
 				// The check runs after the increment, so indices 0 through numeroMaximoArmas

@@ -84,12 +84,17 @@ public class sincronizarEquipo : UnityEngine.MonoBehaviour
 
 	/// <summary>
 	/// Puts back the item shown in each slot and writes its count, which
-	/// gestionarPartida.CargarElementosEquipo has loaded just before.
+	/// gestionarPartida.CargarElementosEquipo has loaded just before, then shows the slot's weapon
+	/// bar or counter by the item's type; an empty slot shows neither.
 	/// </summary>
 	public void CargarElementosEquipo(){
 		for(int i = 0; i < objetosEquipo.Length; i++){
-			objetosEquipo[i].sprite = General.DameTexturaObjetoSegunNombre(PlayerPrefs.GetString("objetosEquipo" + i));
+			string nombre = PlayerPrefs.GetString("objetosEquipo" + i);
+			string tipo = General.DimeQueTipoElementoEres(nombre);
+			objetosEquipo[i].sprite = General.DameTexturaObjetoSegunNombre(nombre);
 			numeroObjetosColectables[i].text = string.Empty + contadoresObjetosColectables[i];
+			vidaMenuArmas[i].gameObject.SetActive(tipo == "Arma");
+			numeroObjetosColectables[i].gameObject.SetActive(tipo == "Recolectable" || tipo == "ConstruccionC" || tipo == "Consumible");
 		}
 	}
 

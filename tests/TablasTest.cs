@@ -90,7 +90,22 @@ public class TablasTest
 		foreach (string material in new[] { "Carbon", "Metal", "Oro", "Tierra", "Arena" }) Assert.True(Tomar(material, 1));
 		Assert.False(Tomar("Piedra", 95));
 		Assert.Equal(new[] { "Piedra 99", "Madera 99", "Piedra 6", "Carbon 1", "Metal 1" }, Equipo().Take(5));
+		// Issue 8, item 3: a refused check does not spoil the next one, once a slot is freed.
+		Preparar.Ordenes("enviar \"Botones Barra Vida\" ArrastrarParaEliminar \"Objeto Equipo 7\"", "enviar \"Menu Eliminar Elemento\" PulsaEnBotonConfirmar");
+		Assert.True(Tomar("Fibra", 3));
+		Assert.Equal("Fibra 3", Equipo()[7]);
 		Assert.Empty(Motor.Errores);
+	}
+
+	// Job 16 and issue 8, item 2: an item that no slot takes (a weapon) leaves the empty slot empty, and the call returns.
+	[Fact]
+	public void ArmaFabricadaNoSeQuedaEnElBucleDelHuecoVacio()
+	{
+		Preparar.Abrir("Isla 1");
+		Preparar.Ordenes("esperar 1");
+		Assert.True(System.Threading.Tasks.Task.Run(() => Tomar("Hacha de Piedra", 1)).Wait(5000));
+		Assert.True(Tomar("Piedra", 2));
+		Assert.Equal(new[] { "Piedra 2", "Vacio Bolsa" }, Equipo().Take(2));
 	}
 
 	// Job 16: each language and batch size, and the calls' empty answers.

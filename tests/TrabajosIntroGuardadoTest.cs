@@ -146,8 +146,9 @@ public class TrabajosIntroGuardadoTest
 		PlayerPrefs.SetFloat("tiempoDia", 130f);
 		PlayerPrefs.SetString("noche", "True");
 		PlayerPrefs.SetString("estaLloviendo", "true");
-		for (int i = 0; i < 8; i++) PlayerPrefs.SetString("objetosEquipo" + i, i == 0 ? "Piedra" : "Vacio Bolsa");
+		for (int i = 0; i < 8; i++) PlayerPrefs.SetString("objetosEquipo" + i, i == 0 ? "Piedra" : i == 1 ? "Hacha de Piedra" : "Vacio Bolsa");
 		PlayerPrefs.SetInt("contadoresObjetosColectables0", 12);
+		PlayerPrefs.SetInt("vidaElementosEquipo1", 40);
 		PlayerPrefs.SetFloat("barraConocimientoPersonaje", 250f);
 		PlayerPrefs.SetString("numeroConocimiento", "250");
 		string[] piezas = { "Madera", "Hoguera", "Almacen Pequeño", "Cama de Hojas", "Horno", "Banco de Construccion", "Banco de Trabajo", "Bloque de Construccion Base de Madera", "Bloque de Construccion Planta de Madera" };
@@ -175,6 +176,12 @@ public class TrabajosIntroGuardadoTest
 		Visto("mostrado Lluvia Isla");
 		Visto("imagen de Objeto Equipo 0: Piedra");
 		Visto("texto de Numero Objetos 0: 12");
+		// Issue 8, item 1: each slot shows its counter or its weapon bar by the item's type; an empty slot neither.
+		Visto("mostrado Numero Objetos 0");
+		Visto("mostrado Vida Arma 1");
+		NoVisto("mostrado Numero Objetos 1");
+		NoVisto("mostrado Numero Objetos 2");
+		Assert.Equal(40, sincronizarEquipo.vidaElementosEquipo[1]);
 		Visto("texto de Numero Conocimiento: 250");
 		Assert.Equal(250f, sincronizarEquipo.barraConocimientoPersonaje.value);
 		for (int i = 0; i < piezas.Length; i++)
