@@ -120,11 +120,11 @@ public partial class General : MonoBehaviour
 			CargarElementosDentroDeIdentificadores();
 		}
 		bool flag11 = default(bool);
-		flag11 = Input.GetKeyDown(KeyCode.I);
+		flag11 = Input.GetKeyDown(KeyCode.I) && cont < trans.Length;
 		if (flag11)
 		{
 			General.estaCreandoElemento = true;
-			// cont is never bounds-checked here; each press uses the next entry of both arrays.
+			// Each press uses the next entry of both arrays; past the last point, I does nothing.
 			UnityEngine.Object.Instantiate(arrayObjetosInstanciasElementosRompibles[cont], trans[cont].position, trans[cont].rotation);
 			cont++;
 		}

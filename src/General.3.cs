@@ -298,10 +298,8 @@ public partial class General : MonoBehaviour
 									}
 								}
 							}
-						
-							salidaBucle4 = true;
 						}
-		
+						salidaBucle4 = true;
 					}
 					else
 					{

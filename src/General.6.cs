@@ -154,7 +154,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "8 Madera 6 Piedra 6 Fibra";
                         break;
                     case 1:
-                        ingredientes = "8 Wood 6 Stone 6 Fibra";
+                        ingredientes = "8 Wood 6 Stone 6 Fiber";
                         break;
                     case 2:
                         ingredientes = "8 Bois 6 Pierre 6 Liane";
@@ -165,13 +165,13 @@ public partial class General : MonoBehaviour {
                 switch (idioma)
                 {
                     case 0:
-                        ingredientes = "8 Madera 6 Piedra 6 Fibra";
+                        ingredientes = "8 Madera 6 Metal 6 Fibra";
                         break;
                     case 1:
-                        ingredientes = "8 Wood 6 Stone 6 Fibra";
+                        ingredientes = "8 Wood 6 Metal 6 Fiber";
                         break;
                     case 2:
-                        ingredientes = "8 Bois 6 Pierre 6 Liane";
+                        ingredientes = "8 Bois 6 Metal 6 Liane";
                         break;
                 }
                 break;            
@@ -182,7 +182,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "10 Madera 8 Piedra 8 Fibra";
                         break;
                     case 1:
-                        ingredientes = "10 Wood 8 Stone 8 Fibra";
+                        ingredientes = "10 Wood 8 Stone 8 Fiber";
                         break;
                     case 2:
                         ingredientes = "10 Bois 8 Pierre 8 Liane";
@@ -196,7 +196,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "10 Madera 8 Metal 8 Fibra";
                         break;
                     case 1:
-                        ingredientes = "10 Wood 8 Metal 8 Fibra";
+                        ingredientes = "10 Wood 8 Metal 8 Fiber";
                         break;
                     case 2:
                         ingredientes = "10 Bois 8 Metal 8 Liane";
@@ -339,7 +339,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "10 Madera 8 Metal 8 Fibra";
                         break;
                     case 1:
-                        ingredientes = "10 Wood 8 Metal 8 Fibra";
+                        ingredientes = "10 Wood 8 Metal 8 Fiber";
                         break;
                     case 2:
                         ingredientes = "10 Bois 8 Metal 8 Liane";
@@ -354,7 +354,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "10 Madera 8 Metal 8 Fibra";
                         break;
                     case 1:
-                        ingredientes = "10 Wood 8 Metal 8 Fibra";
+                        ingredientes = "10 Wood 8 Metal 8 Fiber";
                         break;
                     case 2:
                         ingredientes = "10 Bois 8 Metal 8 Liane";
@@ -368,7 +368,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "10 Madera 8 Metal 8 Fibra";
                         break;
                     case 1:
-                        ingredientes = "10 Wood 8 Metal 8 Fibra";
+                        ingredientes = "10 Wood 8 Metal 8 Fiber";
                         break;
                     case 2:
                         ingredientes = "10 Bois 8 Metal 8 Liane";
@@ -447,13 +447,13 @@ public partial class General : MonoBehaviour {
                 switch (idioma)
                 {
                     case 0:
-                        ingredientes = "8 Madera 4 Piedra 4 Fibra";
+                        ingredientes = "160 Madera 60 Clavo";
                         break;
                     case 1:
-                        ingredientes = "8 Wood 4 Stone 4 Fibra";
+                        ingredientes = "160 Wood 60 Nail";
                         break;
                     case 2:
-                        ingredientes = "8 Bois 4 Pierre 4 Liane";
+                        ingredientes = "160 Bois 60 Clou";
                         break;
                 }
                 break;
@@ -484,7 +484,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "10 Madera 8 Piedra 8 Fibra";
                         break;
                     case 1:
-                        ingredientes = "10 Wood 8 Stone 8 Fibra";
+                        ingredientes = "10 Wood 8 Stone 8 Fiber";
                         break;
                     case 2:
                         ingredientes = "10 Bois 8 Pierre 8 Liane";
@@ -549,7 +549,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "8 Madera 6 Piedra 6 Fibra";
                         break;
                     case 1:
-                        ingredientes = "8 Wood 6 Stone 6 Fibra";
+                        ingredientes = "8 Wood 6 Stone 6 Fiber";
                         break;
                     case 2:
                         ingredientes = "8 Bois 6 Pierre 6 Liane";
@@ -564,7 +564,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "8 Madera 6 Piedra 6 Fibra";
                         break;
                     case 1:
-                        ingredientes = "8 Wood 6 Stone 6 Fibra";
+                        ingredientes = "8 Wood 6 Stone 6 Fiber";
                         break;
                     case 2:
                         ingredientes = "8 Bois 6 Pierre 6 Liane";
@@ -579,7 +579,7 @@ public partial class General : MonoBehaviour {
                         ingredientes = "8 Madera 6 Piedra 6 Fibra";
                         break;
                     case 1:
-                        ingredientes = "8 Wood 6 Stone 6 Fibra";
+                        ingredientes = "8 Wood 6 Stone 6 Fiber";
                         break;
                     case 2:
                         ingredientes = "8 Bois 6 Pierre 6 Liane";

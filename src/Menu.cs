@@ -81,9 +81,9 @@ public class Menu : UnityEngine.MonoBehaviour
 			if(Input.GetMouseButtonDown(0)){
 				StartCoroutine(EmpezarPartida());
 			}
-			// A touch counts only when the finger is lifted.
+			// A touch counts only when the finger is lifted, and only one click or touch starts the game.
 			foreach (Touch touch in Input.touches) {
-				if(touch.phase == TouchPhase.Ended){
+				if(touch.phase == TouchPhase.Ended && permitirTocarPantalla){
 					StartCoroutine(EmpezarPartida());
 				}
 			}

@@ -35,6 +35,12 @@ public class TablasTest
 		Assert.Equal(new[] { "8 Madera 4 Piedra 4 Fibra", "8 Wood 4 Stone 4 Fiber", "8 Bois 4 Pierre 4 Fibre" },
 			new[] { 0, 1, 2 }.Select(idioma => General.DimeIngredientesNecesarios("Hacha de Piedra", idioma)));
 		Assert.Equal(3, Craft.nivelConocimientoElemento);
+		// Issue 12, finds 4 and 10: the shown recipe is the one crafting takes.
+		foreach (string nombre in new[] { "Martillo de Metal", "Almacen Mediano" })
+		{
+			General.AsignarMateriales(nombre);
+			Assert.Equal(string.Join(" ", Craft.arrayMateriales.Select((material, i) => Craft.arrayNumeroMateriales[i] + " " + material)), General.DimeIngredientesNecesarios(nombre, 0));
+		}
 		Assert.Equal("3", General.DameNivelRequeridoSegunNombreElementoCraft("Hacha de Piedra"));
 		Assert.Equal(8, General.DameTiempoSegunNombreElemento("Hacha de Piedra"));
 
@@ -106,6 +112,10 @@ public class TablasTest
 		Assert.True(System.Threading.Tasks.Task.Run(() => Tomar("Hacha de Piedra", 1)).Wait(5000));
 		Assert.True(Tomar("Piedra", 2));
 		Assert.Equal(new[] { "Piedra 2", "Vacio Bolsa" }, Equipo().Take(2));
+		// Issue 12, find 9: the same when a batch overflows a weapon already held into the empty slot.
+		sincronizarEquipo.objetosEquipo[1].sprite = General.DameTexturaObjetoSegunNombre("Hacha de Piedra");
+		Assert.True(System.Threading.Tasks.Task.Run(() => Tomar("Hacha de Piedra", 100)).Wait(5000));
+		Assert.Equal("Vacio Bolsa", Equipo()[2]);
 	}
 
 	// Job 16: each language and batch size, and the calls' empty answers.
