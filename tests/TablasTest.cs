@@ -18,6 +18,12 @@ public class TablasTest
 		return true;
 	}
 
+	/// <summary>What crafting takes, as "amount material" pairs.</summary>
+	static string Receta()
+	{
+		return string.Join(" ", Craft.arrayMateriales.Select((material, i) => Craft.arrayNumeroMateriales[i] + " " + material));
+	}
+
 	/// <summary>Each inventory slot as the player sees it: "item count", or the empty bag.</summary>
 	static string[] Equipo()
 	{
@@ -31,7 +37,7 @@ public class TablasTest
 	{
 		Preparar.Abrir("Isla 1");
 		General.AsignarMateriales("Hacha de Piedra");
-		Assert.Equal("8 Madera 4 Piedra 4 Fibra", string.Join(" ", Craft.arrayMateriales.Select((material, i) => Craft.arrayNumeroMateriales[i] + " " + material)));
+		Assert.Equal("8 Madera 4 Piedra 4 Fibra", Receta());
 		Assert.Equal(new[] { "8 Madera 4 Piedra 4 Fibra", "8 Wood 4 Stone 4 Fiber", "8 Bois 4 Pierre 4 Fibre" },
 			new[] { 0, 1, 2 }.Select(idioma => General.DimeIngredientesNecesarios("Hacha de Piedra", idioma)));
 		Assert.Equal(3, Craft.nivelConocimientoElemento);
@@ -39,7 +45,7 @@ public class TablasTest
 		foreach (string nombre in new[] { "Martillo de Metal", "Almacen Mediano" })
 		{
 			General.AsignarMateriales(nombre);
-			Assert.Equal(string.Join(" ", Craft.arrayMateriales.Select((material, i) => Craft.arrayNumeroMateriales[i] + " " + material)), General.DimeIngredientesNecesarios(nombre, 0));
+			Assert.Equal(Receta(), General.DimeIngredientesNecesarios(nombre, 0));
 		}
 		Assert.Equal("3", General.DameNivelRequeridoSegunNombreElementoCraft("Hacha de Piedra"));
 		Assert.Equal(8, General.DameTiempoSegunNombreElemento("Hacha de Piedra"));
