@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using UnityEngine.UI;
-using Boo.Lang.Runtime;
 
 public partial class General : MonoBehaviour
 {
@@ -9,81 +8,81 @@ public partial class General : MonoBehaviour
 	public virtual void CargarDatosBancoConstruccion(BancoConstruccion script, string nombreBancoConstruccion, int numeroElemento)
 	{
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Construccion.
-		script.nombreElementoCrafteandoConstruccion[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoConstruccion", nombreBancoConstruccion), numeroElemento));
+		script.nombreElementoCrafteandoConstruccion[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteandoConstruccion" + nombreBancoConstruccion + numeroElemento);
 		// This and every read below need index numeroElemento to exist in each array on script, or
 		// IndexOutOfRangeException is thrown. Every key in all six groups is prefix + bench name +
 		// slot index, so bench "X", slot 2 reads "tiempoElementoCrafteandoConstruccionX2". Saving
 		// must build the same keys.
-		script.tiempoElementoCrafteandoConstruccion[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoConstruccion", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoConstruccion[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoConstruccion", nombreBancoConstruccion), numeroElemento)));
-		script.pestanaDelElementoCrafteandoseConstruccion[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseConstruccion", nombreBancoConstruccion), numeroElemento));
+		script.tiempoElementoCrafteandoConstruccion[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteandoConstruccion" + nombreBancoConstruccion + numeroElemento);
+		script.estaCrafteandoElementoConstruccion[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElementoConstruccion" + nombreBancoConstruccion + numeroElemento));
+		script.pestanaDelElementoCrafteandoseConstruccion[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandoseConstruccion" + nombreBancoConstruccion + numeroElemento);
 		// A key that was never saved reads as 0 through GetInt and GetFloat, so a slot with no
 		// saved data comes back with zero time, position and amount.
-		script.poscicionElementoCrafteandoseConstruccion[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseConstruccion", nombreBancoConstruccion), numeroElemento));
-		script.numeroElementoAFabricarConstruccion[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarConstruccion", nombreBancoConstruccion), numeroElemento));
-		script.nombreTexturaCogerElementoCreadoConstruccion[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoConstruccion", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasConstruccion[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasConstruccion", nombreBancoConstruccion), numeroElemento)));
+		script.poscicionElementoCrafteandoseConstruccion[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandoseConstruccion" + nombreBancoConstruccion + numeroElemento);
+		script.numeroElementoAFabricarConstruccion[numeroElemento] = PlayerPrefs.GetInt("numeroElementoAFabricarConstruccion" + nombreBancoConstruccion + numeroElemento);
+		script.nombreTexturaCogerElementoCreadoConstruccion[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreadoConstruccion" + nombreBancoConstruccion + numeroElemento);
+		script.flechasDesactivadasConstruccion[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("flechasDesactivadasConstruccion" + nombreBancoConstruccion + numeroElemento));
 		// This flag is only written here, set to 0 for this bench and slot once its group has been
 		// read. PlayerPrefs keeps the change in memory until PlayerPrefs.Save or a normal quit.
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoConstruccion", nombreBancoConstruccion), numeroElemento), 0);
+		PlayerPrefs.SetInt("HaGuardadoTiempoConstruccion" + nombreBancoConstruccion + numeroElemento, 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Paredes.
-		script.nombreElementoCrafteandoParedes[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoParedes", nombreBancoConstruccion), numeroElemento));
-		script.tiempoElementoCrafteandoParedes[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoParedes", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoParedes[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoParedes", nombreBancoConstruccion), numeroElemento)));
-		script.pestanaDelElementoCrafteandoseParedes[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseParedes", nombreBancoConstruccion), numeroElemento));
-		script.poscicionElementoCrafteandoseParedes[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseParedes", nombreBancoConstruccion), numeroElemento));
-		script.numeroElementoAFabricarParedes[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarParedes", nombreBancoConstruccion), numeroElemento));
-		script.nombreTexturaCogerElementoCreadoParedes[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoParedes", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasParedes[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasParedes", nombreBancoConstruccion), numeroElemento)));
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoParedes", nombreBancoConstruccion), numeroElemento), 0);
+		script.nombreElementoCrafteandoParedes[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteandoParedes" + nombreBancoConstruccion + numeroElemento);
+		script.tiempoElementoCrafteandoParedes[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteandoParedes" + nombreBancoConstruccion + numeroElemento);
+		script.estaCrafteandoElementoParedes[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElementoParedes" + nombreBancoConstruccion + numeroElemento));
+		script.pestanaDelElementoCrafteandoseParedes[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandoseParedes" + nombreBancoConstruccion + numeroElemento);
+		script.poscicionElementoCrafteandoseParedes[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandoseParedes" + nombreBancoConstruccion + numeroElemento);
+		script.numeroElementoAFabricarParedes[numeroElemento] = PlayerPrefs.GetInt("numeroElementoAFabricarParedes" + nombreBancoConstruccion + numeroElemento);
+		script.nombreTexturaCogerElementoCreadoParedes[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreadoParedes" + nombreBancoConstruccion + numeroElemento);
+		script.flechasDesactivadasParedes[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("flechasDesactivadasParedes" + nombreBancoConstruccion + numeroElemento));
+		PlayerPrefs.SetInt("HaGuardadoTiempoParedes" + nombreBancoConstruccion + numeroElemento, 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Columnas.
-		script.nombreElementoCrafteandoColumnas[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoColumnas", nombreBancoConstruccion), numeroElemento));
-		script.tiempoElementoCrafteandoColumnas[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoColumnas", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoColumnas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoColumnas", nombreBancoConstruccion), numeroElemento)));
-		script.pestanaDelElementoCrafteandoseColumnas[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseColumnas", nombreBancoConstruccion), numeroElemento));
-		script.poscicionElementoCrafteandoseColumnas[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseColumnas", nombreBancoConstruccion), numeroElemento));
-		script.numeroElementoAFabricarColumnas[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarColumnas", nombreBancoConstruccion), numeroElemento));
-		script.nombreTexturaCogerElementoCreadoColumnas[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoColumnas", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasColumnas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasColumnas", nombreBancoConstruccion), numeroElemento)));
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoColumnas", nombreBancoConstruccion), numeroElemento), 0);
+		script.nombreElementoCrafteandoColumnas[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteandoColumnas" + nombreBancoConstruccion + numeroElemento);
+		script.tiempoElementoCrafteandoColumnas[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteandoColumnas" + nombreBancoConstruccion + numeroElemento);
+		script.estaCrafteandoElementoColumnas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElementoColumnas" + nombreBancoConstruccion + numeroElemento));
+		script.pestanaDelElementoCrafteandoseColumnas[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandoseColumnas" + nombreBancoConstruccion + numeroElemento);
+		script.poscicionElementoCrafteandoseColumnas[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandoseColumnas" + nombreBancoConstruccion + numeroElemento);
+		script.numeroElementoAFabricarColumnas[numeroElemento] = PlayerPrefs.GetInt("numeroElementoAFabricarColumnas" + nombreBancoConstruccion + numeroElemento);
+		script.nombreTexturaCogerElementoCreadoColumnas[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreadoColumnas" + nombreBancoConstruccion + numeroElemento);
+		script.flechasDesactivadasColumnas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("flechasDesactivadasColumnas" + nombreBancoConstruccion + numeroElemento));
+		PlayerPrefs.SetInt("HaGuardadoTiempoColumnas" + nombreBancoConstruccion + numeroElemento, 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Suelos.
-		script.nombreElementoCrafteandoSuelos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoSuelos", nombreBancoConstruccion), numeroElemento));
-		script.tiempoElementoCrafteandoSuelos[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoSuelos", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoSuelos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoSuelos", nombreBancoConstruccion), numeroElemento)));
-		script.pestanaDelElementoCrafteandoseSuelos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseSuelos", nombreBancoConstruccion), numeroElemento));
-		script.poscicionElementoCrafteandoseSuelos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseSuelos", nombreBancoConstruccion), numeroElemento));
-		script.numeroElementoAFabricarSuelos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarSuelos", nombreBancoConstruccion), numeroElemento));
-		script.nombreTexturaCogerElementoCreadoSuelos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoSuelos", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasSuelos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasSuelos", nombreBancoConstruccion), numeroElemento)));
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoSuelos", nombreBancoConstruccion), numeroElemento), 0);
+		script.nombreElementoCrafteandoSuelos[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteandoSuelos" + nombreBancoConstruccion + numeroElemento);
+		script.tiempoElementoCrafteandoSuelos[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteandoSuelos" + nombreBancoConstruccion + numeroElemento);
+		script.estaCrafteandoElementoSuelos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElementoSuelos" + nombreBancoConstruccion + numeroElemento));
+		script.pestanaDelElementoCrafteandoseSuelos[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandoseSuelos" + nombreBancoConstruccion + numeroElemento);
+		script.poscicionElementoCrafteandoseSuelos[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandoseSuelos" + nombreBancoConstruccion + numeroElemento);
+		script.numeroElementoAFabricarSuelos[numeroElemento] = PlayerPrefs.GetInt("numeroElementoAFabricarSuelos" + nombreBancoConstruccion + numeroElemento);
+		script.nombreTexturaCogerElementoCreadoSuelos[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreadoSuelos" + nombreBancoConstruccion + numeroElemento);
+		script.flechasDesactivadasSuelos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("flechasDesactivadasSuelos" + nombreBancoConstruccion + numeroElemento));
+		PlayerPrefs.SetInt("HaGuardadoTiempoSuelos" + nombreBancoConstruccion + numeroElemento, 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta Tejados.
-		script.nombreElementoCrafteandoTejados[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoTejados", nombreBancoConstruccion), numeroElemento));
-		script.tiempoElementoCrafteandoTejados[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoTejados", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoTejados[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoTejados", nombreBancoConstruccion), numeroElemento)));
-		script.pestanaDelElementoCrafteandoseTejados[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseTejados", nombreBancoConstruccion), numeroElemento));
-		script.poscicionElementoCrafteandoseTejados[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseTejados", nombreBancoConstruccion), numeroElemento));
-		script.numeroElementoAFabricarTejados[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarTejados", nombreBancoConstruccion), numeroElemento));
-		script.nombreTexturaCogerElementoCreadoTejados[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoTejados", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasTejados[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasTejados", nombreBancoConstruccion), numeroElemento)));
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoTejados", nombreBancoConstruccion), numeroElemento), 0);
+		script.nombreElementoCrafteandoTejados[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteandoTejados" + nombreBancoConstruccion + numeroElemento);
+		script.tiempoElementoCrafteandoTejados[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteandoTejados" + nombreBancoConstruccion + numeroElemento);
+		script.estaCrafteandoElementoTejados[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElementoTejados" + nombreBancoConstruccion + numeroElemento));
+		script.pestanaDelElementoCrafteandoseTejados[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandoseTejados" + nombreBancoConstruccion + numeroElemento);
+		script.poscicionElementoCrafteandoseTejados[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandoseTejados" + nombreBancoConstruccion + numeroElemento);
+		script.numeroElementoAFabricarTejados[numeroElemento] = PlayerPrefs.GetInt("numeroElementoAFabricarTejados" + nombreBancoConstruccion + numeroElemento);
+		script.nombreTexturaCogerElementoCreadoTejados[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreadoTejados" + nombreBancoConstruccion + numeroElemento);
+		script.flechasDesactivadasTejados[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("flechasDesactivadasTejados" + nombreBancoConstruccion + numeroElemento));
+		PlayerPrefs.SetInt("HaGuardadoTiempoTejados" + nombreBancoConstruccion + numeroElemento, 0);
 
 		// Nos aseguramos de que coja los datos pertinentes de la carpeta OtrosElementos.
-		script.nombreElementoCrafteandoOtrosElementos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteandoOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.tiempoElementoCrafteandoOtrosElementos[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteandoOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.estaCrafteandoElementoOtrosElementos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElementoOtrosElementos", nombreBancoConstruccion), numeroElemento)));
-		script.pestanaDelElementoCrafteandoseOtrosElementos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandoseOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.poscicionElementoCrafteandoseOtrosElementos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandoseOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.numeroElementoAFabricarOtrosElementos[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricarOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.nombreTexturaCogerElementoCreadoOtrosElementos[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreadoOtrosElementos", nombreBancoConstruccion), numeroElemento));
-		script.flechasDesactivadasOtrosElementos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadasOtrosElementos", nombreBancoConstruccion), numeroElemento)));
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempoOtrosElementos", nombreBancoConstruccion), numeroElemento), 0);
+		script.nombreElementoCrafteandoOtrosElementos[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteandoOtrosElementos" + nombreBancoConstruccion + numeroElemento);
+		script.tiempoElementoCrafteandoOtrosElementos[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteandoOtrosElementos" + nombreBancoConstruccion + numeroElemento);
+		script.estaCrafteandoElementoOtrosElementos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElementoOtrosElementos" + nombreBancoConstruccion + numeroElemento));
+		script.pestanaDelElementoCrafteandoseOtrosElementos[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandoseOtrosElementos" + nombreBancoConstruccion + numeroElemento);
+		script.poscicionElementoCrafteandoseOtrosElementos[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandoseOtrosElementos" + nombreBancoConstruccion + numeroElemento);
+		script.numeroElementoAFabricarOtrosElementos[numeroElemento] = PlayerPrefs.GetInt("numeroElementoAFabricarOtrosElementos" + nombreBancoConstruccion + numeroElemento);
+		script.nombreTexturaCogerElementoCreadoOtrosElementos[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreadoOtrosElementos" + nombreBancoConstruccion + numeroElemento);
+		script.flechasDesactivadasOtrosElementos[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("flechasDesactivadasOtrosElementos" + nombreBancoConstruccion + numeroElemento));
+		PlayerPrefs.SetInt("HaGuardadoTiempoOtrosElementos" + nombreBancoConstruccion + numeroElemento, 0);
 		
 		// Ahora acabamos de cargar el número de elementos crafteados, ya descritos en los elementos anteriores antes descritos.
-		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt(RuntimeServices.op_Addition("contNumeroElementosCraftenado", nombreBancoConstruccion));
+		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt("contNumeroElementosCraftenado" + nombreBancoConstruccion);
 
 	}
 
@@ -422,13 +421,13 @@ public partial class General : MonoBehaviour
 		while (cont < ((System.Array)sincronizarEquipo.objetosEquipo).Length && booleano == false)
 		{
 			// Logs once for every slot visited, on every call.
-			print(RuntimeServices.op_Addition("contEquipo= ", cont));
+			print("contEquipo= " + cont);
 			// contadoresObjetosColectables is read at the same index as objetosEquipo, so it must
 			// be at least as long. Every slot needs a sprite for the name comparison.
 			if (sincronizarEquipo.objetosEquipo[cont].sprite.name.ToString() == nombreElemento && sincronizarEquipo.contadoresObjetosColectables[cont] < 99)
 			{
-				print(RuntimeServices.op_Addition("nombreEquipo= ", sincronizarEquipo.objetosEquipo[cont].sprite.name.ToString()));
-				print(RuntimeServices.op_Addition("nombreElemento= ", nombreElemento));
+				print("nombreEquipo= " + sincronizarEquipo.objetosEquipo[cont].sprite.name.ToString());
+				print("nombreElemento= " + nombreElemento);
 				salida = false;
 				// Stops at the first stack with room, since one is enough to say the equipment is
 				// not full for this item.

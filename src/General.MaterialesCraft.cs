@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 public partial class General : MonoBehaviour
 {
@@ -977,13 +976,12 @@ public partial class General : MonoBehaviour
         // elsewhere, so it cannot be assumed to still be green.
         sincronizarEquipo.numeroConocimiento.color = sincronizarEquipo.colorVerdeEstatico;
         sincronizarEquipo.numeroConocimiento.gameObject.SetActive(true);
-        // RuntimeServices.op_Addition from the Boo runtime concatenates "+" with the boxed number.
-        // An experiencia of 5 shows "+5"; a negative value shows as "+-5", since the plus sign is
+        // "+" is prepended to the number: an experiencia of 5 shows "+5"; a negative value shows as "+-5", since the plus sign is
         // always prepended.
-        sincronizarEquipo.numeroConocimiento.text = RuntimeServices.op_Addition("+", (object)sincronizarEquipo.numeroAumentarQuitarConocimiento);
+        sincronizarEquipo.numeroConocimiento.text = "+" + sincronizarEquipo.numeroAumentarQuitarConocimiento;
         // WaitForSeconds follows Time.timeScale, so with the game paused at a time scale of 0 the
         // label stays visible until time resumes.
-        yield return new WaitForSeconds((float)1);
+        yield return new WaitForSeconds(1f);
         // All calls share one label. If two run close together, the earlier one's hide step
         // switches off the label while the later one's text is still meant to be on screen.
         sincronizarEquipo.numeroConocimiento.gameObject.SetActive(false);

@@ -13,7 +13,7 @@ public partial class General : MonoBehaviour
 			// A new wait is drawn only when the flag is set, so the same wait holds until
 			// something raises the flag again.
 			General.valorEsperaReaparicionZombie = DameTiempoEsperaReaparicionZombie(valorEsperaMinimoReaparicionZombie, valorEsperaMaximoReaparicionZombie);
-			print(Boo.Lang.Runtime.RuntimeServices.op_Addition("valorEsperaReaparicionZombie=", General.valorEsperaReaparicionZombie));
+			print("valorEsperaReaparicionZombie=" + General.valorEsperaReaparicionZombie);
 			General.dameValorEspera = false;
 		}
 		bool flag = default(bool);

@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -586,10 +585,10 @@ public partial class General : MonoBehaviour
 		{
 			// Turns the single char into a one-character string so DimeSiEsNumero can test it. A
 			// sign or space on its own does not parse, so only digits are kept.
-			text2 = RuntimeServices.op_Addition(string.Empty, value[num]);
+			text2 = string.Empty + value[num];
 			if (DimeSiEsNumero(text2))
 			{
-				text = RuntimeServices.op_Addition(text, text2);
+				text = text + text2;
 			}
 			num++;
 		}
@@ -623,19 +622,19 @@ public partial class General : MonoBehaviour
 	/// </summary>
 	public virtual void CargarDatosAdvancedCraft(AdvancedCraft script, string nombreBancoTrabajo, int numeroElemento)
 	{
-		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteando", nombreBancoTrabajo), numeroElemento));
-		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteando", nombreBancoTrabajo), numeroElemento));
-		script.estaCrafteandoElemento[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreBancoTrabajo), numeroElemento)));
-		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandose", nombreBancoTrabajo), numeroElemento));
-		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandose", nombreBancoTrabajo), numeroElemento));
-		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreado", nombreBancoTrabajo), numeroElemento));
+		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteando" + nombreBancoTrabajo + numeroElemento);
+		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteando" + nombreBancoTrabajo + numeroElemento);
+		script.estaCrafteandoElemento[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElemento" + nombreBancoTrabajo + numeroElemento));
+		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandose" + nombreBancoTrabajo + numeroElemento);
+		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandose" + nombreBancoTrabajo + numeroElemento);
+		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreado" + nombreBancoTrabajo + numeroElemento);
 		// This key has no slot index, so it is per bench and is rewritten with the same value on
 		// every slot loaded.
-		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt(RuntimeServices.op_Addition("contNumeroElementosCraftenado", nombreBancoTrabajo));
+		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt("contNumeroElementosCraftenado" + nombreBancoTrabajo);
 		// Clearing this flag means the next Awake loads 0 for this slot's timer instead of the
 		// stored float, unless the flag is set to 1 again. For example, bench "Armas" with slot 1
 		// clears "HaGuardadoTiempoArmas1", the key Awake checks for tiempoTranscurridoA1.
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempo", nombreBancoTrabajo), numeroElemento), 0);
+		PlayerPrefs.SetInt("HaGuardadoTiempo" + nombreBancoTrabajo + numeroElemento, 0);
 	}
 
 	/// <summary>
@@ -644,17 +643,17 @@ public partial class General : MonoBehaviour
 	/// </summary>
 	public virtual void CargarDatosHorno(Horno script, string nombreHorno, int numeroElemento)
 	{
-		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreElementoCrafteando", nombreHorno), numeroElemento));
-		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat(RuntimeServices.op_Addition(RuntimeServices.op_Addition("tiempoElementoCrafteando", nombreHorno), numeroElemento));
-		script.estaCrafteandoElemento[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("estaCrafteandoElemento", nombreHorno), numeroElemento)));
-		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("pestanaDelElementoCrafteandose", nombreHorno), numeroElemento));
-		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("poscicionElementoCrafteandose", nombreHorno), numeroElemento));
-		script.numeroElementoAFabricar[numeroElemento] = PlayerPrefs.GetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("numeroElementoAFabricar", nombreHorno), numeroElemento));
-		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("nombreTexturaCogerElementoCreado", nombreHorno), numeroElemento));
-		script.flechasDesactivadas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString(RuntimeServices.op_Addition(RuntimeServices.op_Addition("flechasDesactivadas", nombreHorno), numeroElemento)));
-		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt(RuntimeServices.op_Addition("contNumeroElementosCraftenado", nombreHorno));
+		script.nombreElementoCrafteando[numeroElemento] = PlayerPrefs.GetString("nombreElementoCrafteando" + nombreHorno + numeroElemento);
+		script.tiempoElementoCrafteando[numeroElemento] = PlayerPrefs.GetFloat("tiempoElementoCrafteando" + nombreHorno + numeroElemento);
+		script.estaCrafteandoElemento[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("estaCrafteandoElemento" + nombreHorno + numeroElemento));
+		script.pestanaDelElementoCrafteandose[numeroElemento] = PlayerPrefs.GetString("pestanaDelElementoCrafteandose" + nombreHorno + numeroElemento);
+		script.poscicionElementoCrafteandose[numeroElemento] = PlayerPrefs.GetInt("poscicionElementoCrafteandose" + nombreHorno + numeroElemento);
+		script.numeroElementoAFabricar[numeroElemento] = PlayerPrefs.GetInt("numeroElementoAFabricar" + nombreHorno + numeroElemento);
+		script.nombreTexturaCogerElementoCreado[numeroElemento] = PlayerPrefs.GetString("nombreTexturaCogerElementoCreado" + nombreHorno + numeroElemento);
+		script.flechasDesactivadas[numeroElemento] = General.ConvertirStringToBoolean(PlayerPrefs.GetString("flechasDesactivadas" + nombreHorno + numeroElemento));
+		script.contNumeroElementosCraftenado = PlayerPrefs.GetInt("contNumeroElementosCraftenado" + nombreHorno);
 		// Clears the same "HaGuardadoTiempo" + name + index flag as the workbench loader.
 		// Afterwards Awake restores 0 for this slot until the flag is written as 1 again.
-		PlayerPrefs.SetInt(RuntimeServices.op_Addition(RuntimeServices.op_Addition("HaGuardadoTiempo", nombreHorno), numeroElemento), 0);
+		PlayerPrefs.SetInt("HaGuardadoTiempo" + nombreHorno + numeroElemento, 0);
 	}
 }

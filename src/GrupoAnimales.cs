@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using Boo.Lang;
 using UnityEngine;
 
 [Serializable]
@@ -135,7 +134,7 @@ public class GrupoAnimales : MonoBehaviour
 	{
 		General.entraPrimeraVezMateriales = true;
 		yield return new WaitForSeconds(s);
-		print(Boo.Lang.Runtime.RuntimeServices.op_Addition("nombreConsumibleAnimal=", nombreConsumibleAnimal));
+		print("nombreConsumibleAnimal=" + nombreConsumibleAnimal);
 		GameObject objeto = (GameObject)UnityEngine.Object.Instantiate(General.DameMateriales(nombreConsumibleAnimal), transformAnimal + Vector3.up * 1f, Quaternion.identity);
 		bool flag = default(bool);
 		flag = !accionNegativa;
@@ -218,7 +217,7 @@ public class GrupoAnimales : MonoBehaviour
 				// The field of view is turned off while the animal flees and turned back on when
 				// it calms.
 				campoDeVision.SetActive(value: false);
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezCampoDeVisionAct = true;
 				primeraVezCampoDeVisionDesact = false;
 			}
@@ -229,7 +228,7 @@ public class GrupoAnimales : MonoBehaviour
 			if (flag)
 			{
 				campoDeVision.SetActive(value: true);
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.3f, 0, 0f);
+				animAnimal.CrossFade("Idle " + animal.name, 0.3f, 0, 0f);
 				primeraVezCampoDeVisionDesact = true;
 				primeraVezCampoDeVisionAct = false;
 			}
@@ -239,7 +238,7 @@ public class GrupoAnimales : MonoBehaviour
 			flag = primeraVezEntraAsustado;
 			if (flag)
 			{
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezSaleAsustado = true;
 				primeraVezEntraAsustado = false;
 			}
@@ -249,7 +248,7 @@ public class GrupoAnimales : MonoBehaviour
 			flag = primeraVezSaleAsustado;
 			if (flag)
 			{
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.1f, 0, 0f);
+				animAnimal.CrossFade("Idle " + animal.name, 0.1f, 0, 0f);
 				primeraVezSaleAsustado = false;
 				primeraVezEntraAsustado = true;
 			}
@@ -318,7 +317,7 @@ public class GrupoAnimales : MonoBehaviour
 			if (flag)
 			{
 				campoDeVision.SetActive(value: false);
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezCampoDeVisionAct = true;
 				primeraVezCampoDeVisionDesact = false;
 			}
@@ -329,7 +328,7 @@ public class GrupoAnimales : MonoBehaviour
 			if (flag)
 			{
 				campoDeVision.SetActive(value: true);
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.3f, 0, 0f);
+				animAnimal.CrossFade("Idle " + animal.name, 0.3f, 0, 0f);
 				primeraVezCampoDeVisionDesact = true;
 				primeraVezCampoDeVisionAct = false;
 			}
@@ -339,7 +338,7 @@ public class GrupoAnimales : MonoBehaviour
 			flag = primeraVezEntraAsustado;
 			if (flag)
 			{
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition(animal.name, " Corriendo"), 0f, 0, 0f);
+				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezSaleAsustado = true;
 				primeraVezEntraAsustado = false;
 			}
@@ -349,7 +348,7 @@ public class GrupoAnimales : MonoBehaviour
 			flag = primeraVezSaleAsustado;
 			if (flag)
 			{
-				animAnimal.CrossFade(Boo.Lang.Runtime.RuntimeServices.op_Addition("Idle ", animal.name), 0.1f, 0, 0f);
+				animAnimal.CrossFade("Idle " + animal.name, 0.1f, 0, 0f);
 				primeraVezSaleAsustado = false;
 				primeraVezEntraAsustado = true;
 			}

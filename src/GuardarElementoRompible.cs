@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang;
 using UnityEngine;
 
 [Serializable]
@@ -28,9 +27,9 @@ public class GuardarElementoRompible : MonoBehaviour
 	/// </summary>
 	public virtual void GuardarDatosElementos(string indentificador)
 	{
-		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("HaGuardado", indentificador), 1);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("vidaActualElemento", indentificador), vidaActualElemento);
-		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("SeHaDestruido", indentificador), elementoRompibleDestruido);
+		PlayerPrefs.SetInt("HaGuardado" + indentificador, 1);
+		PlayerPrefs.SetFloat("vidaActualElemento" + indentificador, vidaActualElemento);
+		PlayerPrefs.SetInt("SeHaDestruido" + indentificador, elementoRompibleDestruido);
 	}
 
 	/// <summary>

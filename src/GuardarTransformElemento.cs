@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang;
 using UnityEngine;
 
 [Serializable]
@@ -15,7 +14,7 @@ public class GuardarTransformElemento : MonoBehaviour
 		// The instance ID is unique only within the current session, so saved names depend on the
 		// run that created them.
 		identificador = GetInstanceID();
-		string indentificador = Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, identificador);
+		string indentificador = string.Empty + identificador;
 		tamanoIdentificador = indentificador.Length;
 		flag = General.estaCreandoElemento;
 		if (flag)
@@ -23,7 +22,7 @@ public class GuardarTransformElemento : MonoBehaviour
 			// Removes the clone suffix and appends the ID so each placed object gets its own key
 			// prefix.
 			name = name.Replace("(Clone)", string.Empty);
-			name = Boo.Lang.Runtime.RuntimeServices.op_Addition(name, identificador);
+			name = name + identificador;
 			GuardarDatosElementos(name);
 			General.GuardarIdentificadores();
 		}
@@ -33,14 +32,14 @@ public class GuardarTransformElemento : MonoBehaviour
 	{
 		// No bounds check: the shared counter must stay below the length of the array.
 		General.arrayIndentificadores[General.contadorIndentificadores] = indentificador;
-		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("tamano", indentificador), tamanoIdentificador);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionx", indentificador), transform.position.x);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positiony", indentificador), transform.position.y);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionz", indentificador), transform.position.z);
+		PlayerPrefs.SetInt("tamano" + indentificador, tamanoIdentificador);
+		PlayerPrefs.SetFloat("positionx" + indentificador, transform.position.x);
+		PlayerPrefs.SetFloat("positiony" + indentificador, transform.position.y);
+		PlayerPrefs.SetFloat("positionz" + indentificador, transform.position.z);
 		// These store the Euler angles, which the loaders put back into eulerAngles.
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.eulerAngles.x);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.eulerAngles.y);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.eulerAngles.z);
+		PlayerPrefs.SetFloat("rotationx" + indentificador, transform.eulerAngles.x);
+		PlayerPrefs.SetFloat("rotationy" + indentificador, transform.eulerAngles.y);
+		PlayerPrefs.SetFloat("rotationz" + indentificador, transform.eulerAngles.z);
 		General.contadorIndentificadores++;
 	}
 
@@ -48,13 +47,13 @@ public class GuardarTransformElemento : MonoBehaviour
 	{
 		// The argument is always replaced by the object name.
 		indentificador = name;
-		PlayerPrefs.SetInt(Boo.Lang.Runtime.RuntimeServices.op_Addition("tamano", indentificador), tamanoIdentificador);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionx", indentificador), transform.position.x);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positiony", indentificador), transform.position.y);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("positionz", indentificador), transform.position.z);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationx", indentificador), transform.eulerAngles.x);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationy", indentificador), transform.eulerAngles.y);
-		PlayerPrefs.SetFloat(Boo.Lang.Runtime.RuntimeServices.op_Addition("rotationz", indentificador), transform.eulerAngles.z);
+		PlayerPrefs.SetInt("tamano" + indentificador, tamanoIdentificador);
+		PlayerPrefs.SetFloat("positionx" + indentificador, transform.position.x);
+		PlayerPrefs.SetFloat("positiony" + indentificador, transform.position.y);
+		PlayerPrefs.SetFloat("positionz" + indentificador, transform.position.z);
+		PlayerPrefs.SetFloat("rotationx" + indentificador, transform.eulerAngles.x);
+		PlayerPrefs.SetFloat("rotationy" + indentificador, transform.eulerAngles.y);
+		PlayerPrefs.SetFloat("rotationz" + indentificador, transform.eulerAngles.z);
 	}
 
 	/// <summary>

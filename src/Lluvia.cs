@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Drives the rain cycle. It waits a random number of game hours, rains for a random number of game

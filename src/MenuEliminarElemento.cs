@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Confirm/cancel dialog for deleting an item dragged from the inventory ("Equipo") or a chest

@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Intro screens. The headphones screen and the trial-version screen are shown with sprites chosen

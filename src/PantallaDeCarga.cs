@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Collections;
 using UnityEngine.UI;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Loading screen. It rotates tips on a timer and closes after tiempoEsperaPantallaCarga. The next
