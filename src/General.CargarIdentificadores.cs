@@ -54,7 +54,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						ClonMaterial.name=arrayIndentificadores[i];
 
 						RecogerElementos test2;
-						test2=(RecogerElementos)ClonMaterial.GetComponent(typeof(RecogerElementos));
+						test2=ClonMaterial.GetComponent<RecogerElementos>();
 						// Only wood materials store a mesh name, and the others keep the mesh of
 						// the prefab. Unity appends " Instance" to the name of a mesh read through
 						// MeshFilter.mesh, so that suffix is removed before looking the mesh up by
@@ -62,7 +62,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						if(PlayerPrefs.GetInt("esMadera"+arrayIndentificadores[i])==1)
 						{
 							String NombreMesh = PlayerPrefs.GetString("nombreMeshMaterial"+arrayIndentificadores[i]);
-							((MeshFilter)test2.hijo.GetComponent(typeof(MeshFilter))).mesh = DameMeshMateriles(NombreMesh.Replace(" Instance",""));
+							test2.hijo.GetComponent<MeshFilter>().mesh = DameMeshMateriles(NombreMesh.Replace(" Instance",""));
 
 						}
 						test2.numeroElementosObtenidos = PlayerPrefs.GetInt("numeroElementosMaterial"+arrayIndentificadores[i]);
@@ -92,7 +92,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 
 
 					Hoguera test2;
-					test2=(Hoguera)clon.GetComponent(typeof(Hoguera));
+					test2=clon.GetComponent<Hoguera>();
 					test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 					// The remaining campfire life is restored from the saved value. A missing key
 					// yields 0.
@@ -118,7 +118,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						
 							ClonBaul.name=arrayIndentificadores[i];
 							Deposito test2;
-							test2=(Deposito)ClonBaul.GetComponent(typeof(Deposito));
+							test2=ClonBaul.GetComponent<Deposito>();
 							test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 							// Baules.nombreAlmacenBaules is one shared array, and it is
 							// reallocated for every chest. After the loop it holds the texture
@@ -191,7 +191,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 
 
 						Horno test2;
-						test2=(Horno)ClonHorno.GetComponent(typeof(Horno));
+						test2=ClonHorno.GetComponent<Horno>();
 						test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 
 							// The oven has three crafting slots, 0 to 2, each guarded by its own
@@ -250,7 +250,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 
 
 						BancoConstruccion test2;
-						test2=(BancoConstruccion)ClonBanco.GetComponent(typeof(BancoConstruccion));
+						test2=ClonBanco.GetComponent<BancoConstruccion>();
 						test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 
 
@@ -349,7 +349,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						// its converted value.
 						print("tiene planta = " + ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloqueBase.name)));
 							BloqueConstruccionBase test2;
-							test2=(BloqueConstruccionBase)ClonBloqueBase.GetComponent(typeof(BloqueConstruccionBase));
+							test2=ClonBloqueBase.GetComponent<BloqueConstruccionBase>();
 							test2.tieneBloquePlanta=ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloqueBase.name));
 							test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 							// "Vacio" means nothing lies underneath. Otherwise the block below is
@@ -383,7 +383,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						ClonBloquePlanta.name=arrayIndentificadores[i];
 						
 							BloqueConstruccionPlanta test2;
-							test2=(BloqueConstruccionPlanta)ClonBloquePlanta.GetComponent(typeof(BloqueConstruccionPlanta));
+							test2=ClonBloquePlanta.GetComponent<BloqueConstruccionPlanta>();
 							
 							test2.tieneBloquePlanta=ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloquePlanta.name));
 							test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
@@ -485,7 +485,7 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 					{
 					
 						AdvancedCraft test2;
-						test2=(AdvancedCraft)ClonElementos.GetComponent(typeof(AdvancedCraft));
+						test2=ClonElementos.GetComponent<AdvancedCraft>();
 						test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 						
 					}

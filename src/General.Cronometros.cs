@@ -89,11 +89,9 @@ public partial class General : MonoBehaviour
 	// Decidimos el tiempo que tardará en aparecer un zombi.
 	public virtual float DameTiempoEsperaReaparicionZombie(float valorMinimo, float valorMaximo)
 	{
-		float tiempoEsperaZombie = default(float);
 		// The float overload of Random.Range includes both limits, so valorMaximo itself can be
 		// returned.
-		tiempoEsperaZombie = UnityEngine.Random.Range(valorMinimo, valorMaximo);
-		return tiempoEsperaZombie;
+		return UnityEngine.Random.Range(valorMinimo, valorMaximo);
 	}
 
 	// Nos hacemos un cronometro para el tiempo de espera que queremos permitir antes de que reaparezca un zombi.
@@ -104,13 +102,11 @@ public partial class General : MonoBehaviour
 		tiempoReaparicionZombie += Time.deltaTime;
 		if (tiempoReaparicionZombie >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoReaparicionZombie;
 			// The accumulator is not reset in this method, so once the wait is reached every later
 			// call returns the running total. Example: with segundosEspera 3 at 60 frames a
 			// second, about 180 calls pass before a value near 3 is returned. It can overshoot by
 			// up to one frame, as in 3.01.
-			return valorTemporal;
+			return tiempoReaparicionZombie;
 		}
 		// 0 means the wait is not over. With segundosEspera at 0 or below, the check passes on the
 		// first call.
@@ -129,9 +125,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoA0 += Time.deltaTime;
 		if (tiempoTranscurridoA0 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoA0;
-			return valorTemporal;
+			return tiempoTranscurridoA0;
 		}
 		return 0;
 	}
@@ -145,9 +139,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoA1 += Time.deltaTime;
 		if (tiempoTranscurridoA1 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoA1;
-			return valorTemporal;
+			return tiempoTranscurridoA1;
 		}
 		return 0;
 	}
@@ -161,9 +153,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoA2 += Time.deltaTime;
 		if (tiempoTranscurridoA2 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoA2;
-			return valorTemporal;
+			return tiempoTranscurridoA2;
 		}
 		return 0;
 	}
@@ -177,9 +167,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoB0 += Time.deltaTime;
 		if (tiempoTranscurridoB0 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoB0;
-			return valorTemporal;
+			return tiempoTranscurridoB0;
 		}
 		return 0;
 	}
@@ -193,9 +181,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoB1 += Time.deltaTime;
 		if (tiempoTranscurridoB1 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoB1;
-			return valorTemporal;
+			return tiempoTranscurridoB1;
 		}
 		return 0;
 	}
@@ -209,9 +195,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoB2 += Time.deltaTime;
 		if (tiempoTranscurridoB2 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoB2;
-			return valorTemporal;
+			return tiempoTranscurridoB2;
 		}
 		return 0;
 	}
@@ -225,9 +209,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoC0 += Time.deltaTime;
 		if (tiempoTranscurridoC0 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoC0;
-			return valorTemporal;
+			return tiempoTranscurridoC0;
 		}
 		return 0;
 	}
@@ -241,9 +223,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoC1 += Time.deltaTime;
 		if (tiempoTranscurridoC1 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoC1;
-			return valorTemporal;
+			return tiempoTranscurridoC1;
 		}
 		return 0;
 	}
@@ -257,9 +237,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoC2 += Time.deltaTime;
 		if (tiempoTranscurridoC2 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoC2;
-			return valorTemporal;
+			return tiempoTranscurridoC2;
 		}
 		return 0;
 	}
@@ -273,9 +251,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoD0 += Time.deltaTime;
 		if (tiempoTranscurridoD0 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoD0;
-			return valorTemporal;
+			return tiempoTranscurridoD0;
 		}
 		return 0;
 	}
@@ -289,9 +265,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoD1 += Time.deltaTime;
 		if (tiempoTranscurridoD1 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoD1;
-			return valorTemporal;
+			return tiempoTranscurridoD1;
 		}
 		return 0;
 	}
@@ -305,9 +279,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoD2 += Time.deltaTime;
 		if (tiempoTranscurridoD2 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoD2;
-			return valorTemporal;
+			return tiempoTranscurridoD2;
 		}
 		return 0;
 	}
@@ -321,9 +293,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoE0 += Time.deltaTime;
 		if (tiempoTranscurridoE0 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoE0;
-			return valorTemporal;
+			return tiempoTranscurridoE0;
 		}
 		return 0;
 	}
@@ -337,9 +307,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoE1 += Time.deltaTime;
 		if (tiempoTranscurridoE1 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoE1;
-			return valorTemporal;
+			return tiempoTranscurridoE1;
 		}
 		return 0;
 	}
@@ -353,9 +321,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoE2 += Time.deltaTime;
 		if (tiempoTranscurridoE2 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoE2;
-			return valorTemporal;
+			return tiempoTranscurridoE2;
 		}
 		return 0;
 	}
@@ -369,9 +335,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoF0 += Time.deltaTime;
 		if (tiempoTranscurridoF0 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoF0;
-			return valorTemporal;
+			return tiempoTranscurridoF0;
 		}
 		return 0;
 	}
@@ -385,9 +349,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoF1 += Time.deltaTime;
 		if (tiempoTranscurridoF1 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoF1;
-			return valorTemporal;
+			return tiempoTranscurridoF1;
 		}
 		return 0;
 	}
@@ -401,9 +363,7 @@ public partial class General : MonoBehaviour
 		tiempoTranscurridoF2 += Time.deltaTime;
 		if (tiempoTranscurridoF2 >= segundosEspera)
 		{
-			float valorTemporal = default(float);
-			valorTemporal = tiempoTranscurridoF2;
-			return valorTemporal;
+			return tiempoTranscurridoF2;
 		}
 		return 0;
 	}
@@ -416,22 +376,22 @@ public partial class General : MonoBehaviour
 		// Returns true unless some slot holds this item with fewer than 99. So it is also true
 		// when the item is not in the equipment at all, or when objetosEquipo is empty.
 		int cont = 0;
-		bool booleano = false;
+		bool encontrado = false;
 		bool salida = true;
-		while (cont < ((System.Array)sincronizarEquipo.objetosEquipo).Length && booleano == false)
+		while (cont < sincronizarEquipo.objetosEquipo.Length && encontrado == false)
 		{
 			// Logs once for every slot visited, on every call.
 			print("contEquipo= " + cont);
 			// contadoresObjetosColectables is read at the same index as objetosEquipo, so it must
 			// be at least as long. Every slot needs a sprite for the name comparison.
-			if (sincronizarEquipo.objetosEquipo[cont].sprite.name.ToString() == nombreElemento && sincronizarEquipo.contadoresObjetosColectables[cont] < 99)
+			if (sincronizarEquipo.objetosEquipo[cont].sprite.name == nombreElemento && sincronizarEquipo.contadoresObjetosColectables[cont] < 99)
 			{
-				print("nombreEquipo= " + sincronizarEquipo.objetosEquipo[cont].sprite.name.ToString());
+				print("nombreEquipo= " + sincronizarEquipo.objetosEquipo[cont].sprite.name);
 				print("nombreElemento= " + nombreElemento);
 				salida = false;
 				// Stops at the first stack with room, since one is enough to say the equipment is
 				// not full for this item.
-				booleano = true;
+				encontrado = true;
 			}
 			cont++;
 		}
@@ -450,21 +410,21 @@ public partial class General : MonoBehaviour
 		// name.
 		int cont = 0;
 		int contNombreIgual = 0;
-		int contComprobar = default(int);
-		int contVacios = default(int);
-		bool comprobar = default(bool);
+		int contComprobar = 0;
+		int contVacios = 0;
+		bool comprobar = false;
 		// Each check starts anew: a refused check must not leave comprobarMas raised for the next.
 		comprobarMas = false;
-		while (cont < ((System.Array)sincronizarEquipo.objetosEquipo).Length)
+		while (cont < sincronizarEquipo.objetosEquipo.Length)
 		{
-			if (sincronizarEquipo.objetosEquipo[cont].sprite.name.ToString() == nombreElementoARecoger && sincronizarEquipo.contadoresObjetosColectables[cont] < 99)
+			if (sincronizarEquipo.objetosEquipo[cont].sprite.name == nombreElementoARecoger && sincronizarEquipo.contadoresObjetosColectables[cont] < 99)
 			{
 				// Only the first slot with this name and fewer than 99 is used. The sum is the
 				// stack's count after adding the whole batch.
 				contComprobar = sincronizarEquipo.contadoresObjetosColectables[cont] + numeroElementosFabricados;
 				// Setting cont to Length ends the search at this slot, even if a later stack of
 				// the same item has more room.
-				cont = ((System.Array)sincronizarEquipo.objetosEquipo).Length;
+				cont = sincronizarEquipo.objetosEquipo.Length;
 				// comprobarMas is a class field, not a local, cleared at the start of this call. It
 				// marks that a partial stack was found and is read by both checks below.
 				comprobarMas = true;
@@ -478,12 +438,12 @@ public partial class General : MonoBehaviour
 		{
 			if (contComprobar > 99)
 			{
-				while (contNombreIgual < ((System.Array)sincronizarEquipo.objetosEquipo).Length)
+				while (contNombreIgual < sincronizarEquipo.objetosEquipo.Length)
 				{
 					// A slot counts as empty when its sprite is named "Vacio Bolsa". The first one
 					// found is enough, and setting contNombreIgual to Length below ends the search
 					// there.
-					if (sincronizarEquipo.objetosEquipo[contNombreIgual].sprite.name.ToString() == "Vacio Bolsa")
+					if (sincronizarEquipo.objetosEquipo[contNombreIgual].sprite.name == "Vacio Bolsa")
 					{
 						contVacios++;
 						if (contVacios >= 1)
@@ -494,7 +454,7 @@ public partial class General : MonoBehaviour
 							// first stack is filled to 99 and the 6 left over go to the empty slot
 							// found here. The overflow always goes into one second slot.
 							diferenciaAPonerEnElSegundoElemento = contComprobar - 99;
-							contNombreIgual = ((System.Array)sincronizarEquipo.objetosEquipo).Length;
+							contNombreIgual = sincronizarEquipo.objetosEquipo.Length;
 						}
 					}
 					contNombreIgual++;

@@ -1305,7 +1305,7 @@ public partial class General : MonoBehaviour
 
                         // Assumes the prefab carries a GuardarElementoRompible component. Without
                         // one, the following assignments throw a NullReferenceException.
-                        scriptElementoRompible=(GuardarElementoRompible)primitiva.GetComponent(typeof(GuardarElementoRompible));
+                        scriptElementoRompible=primitiva.GetComponent<GuardarElementoRompible>();
 
                         scriptElementoRompible.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadoresElementosRompibles[i]);
                         scriptElementoRompible.nombreElementoRompible=arrayIndentificadoresElementosRompibles[i];

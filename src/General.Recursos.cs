@@ -1244,9 +1244,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static int DameLayerNomalSegunNombreMesh(string nombreMeshElementoSeleccionado)
     {
-        int layerAVolver;
-
-        layerAVolver = default(int);
+        int layerAVolver = 0;
 
         switch (nombreMeshElementoSeleccionado)
         {
@@ -1325,9 +1323,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static int DameLayerProvisionalSegunNombreMesh(string nombreMeshElementoSeleccionado)
     {
-        int layerAVolver;
-
-        layerAVolver = default(int);
+        int layerAVolver = 0;
 
         switch (nombreMeshElementoSeleccionado)
         {
@@ -1389,9 +1385,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static bool DimeSiNecesitaMeshCollider(string nombreMeshElementoSeleccionado)
     {
-        bool necesitaMeshCollider;
-
-        necesitaMeshCollider = default(bool);
+        bool necesitaMeshCollider = false;
 
         switch (nombreMeshElementoSeleccionado)
         {
@@ -1425,9 +1419,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static bool DimeSiNoEsElementoConstruccionBasePlanta(string nombreConstruccion)
     {
-        bool esElementoConstruccionBasePlanta;
-
-        esElementoConstruccionBasePlanta = default(bool);
+        bool esElementoConstruccionBasePlanta = false;
 
         switch (nombreConstruccion)
         {
@@ -1480,9 +1472,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static bool DimeSiEsUnaParedMadera(string nombreElementoSeleccionado)
     {
-        bool esUnaParedMadera;
-
-        esUnaParedMadera = default(bool);
+        bool esUnaParedMadera = false;
 
         switch (nombreElementoSeleccionado)
         {
@@ -1515,9 +1505,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static bool DimeSiEsUnaParedPiedra(string nombreElementoSeleccionado)
     {
-        bool esUnaParedPiedra;
-
-        esUnaParedPiedra = default(bool);
+        bool esUnaParedPiedra = false;
 
         switch (nombreElementoSeleccionado)
         {
@@ -1547,9 +1535,7 @@ public partial class General : MonoBehaviour
 
     public static bool DimeSiEsUnPilarMadera(string nombreElementoSeleccionado)
     {
-        bool esUnPilarMadera;
-
-        esUnPilarMadera = default(bool);
+        bool esUnPilarMadera = false;
 
         switch (nombreElementoSeleccionado)
         {
@@ -1571,9 +1557,7 @@ public partial class General : MonoBehaviour
 
     public static bool DimeSiEsUnPilarPiedra(string nombreElementoSeleccionado)
     {
-        bool esUnPilarPiedra;
-
-        esUnPilarPiedra = default(bool);
+        bool esUnPilarPiedra = false;
 
         switch (nombreElementoSeleccionado)
         {
@@ -1595,9 +1579,7 @@ public partial class General : MonoBehaviour
 
     public static bool DimeSiEsUnSueloTechoMadera(string nombreElementoSeleccionado)
     {
-        bool esUnSueloTechoMadera;
-
-        esUnSueloTechoMadera = default(bool);
+        bool esUnSueloTechoMadera = false;
 
         switch (nombreElementoSeleccionado)
         {
@@ -1619,9 +1601,7 @@ public partial class General : MonoBehaviour
 
     public static bool DimeSiEsUnSueloTechoPiedra(string nombreElementoSeleccionado)
     {
-        bool esUnSueloTechoPiedra;
-
-        esUnSueloTechoPiedra = default(bool);
+        bool esUnSueloTechoPiedra = false;
 
         switch (nombreElementoSeleccionado)
         {
@@ -1647,9 +1627,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static bool DimeSiEsUnEscalera(string nombreElementoSeleccionado)
     {
-        bool esUnEscalera;
-
-        esUnEscalera = default(bool);
+        bool esUnEscalera = false;
 
         switch (nombreElementoSeleccionado)
         {
@@ -1882,9 +1860,7 @@ public partial class General : MonoBehaviour
     /// </summary>
     public static bool DimeSiEresElementoConBotonRotacion(string nombreElemento)
     {
-        bool esElementoConBotonRotacion;
-
-        esElementoConBotonRotacion = default(bool);
+        bool esElementoConBotonRotacion = false;
 
         switch (nombreElemento)
         {

@@ -16,29 +16,19 @@ public partial class General : MonoBehaviour
 			print("valorEsperaReaparicionZombie=" + General.valorEsperaReaparicionZombie);
 			General.dameValorEspera = false;
 		}
-		bool flag = default(bool);
 		// True once the timer reaches the wait; CronometroReaparecerZombie is given the wait
 		// itself as its limit.
-		flag = !(CronometroReaparecerZombie(General.valorEsperaReaparicionZombie) < General.valorEsperaReaparicionZombie);
-		if (flag)
+		if (!(CronometroReaparecerZombie(General.valorEsperaReaparicionZombie) < General.valorEsperaReaparicionZombie))
 		{
-			bool flag2 = default(bool);
-			flag2 = !General.estaDentroAlgunElemento;
-			if (flag2)
+			if (!General.estaDentroAlgunElemento)
 			{
-				bool flag3 = default(bool);
-				flag3 = Entorno.noche;
-				if (flag3)
+				if (Entorno.noche)
 				{
-					bool flag4 = default(bool);
 					// Spawning also needs this one-shot flag, so at most one zombie appears until
 					// it is set back to true.
-					flag4 = General.primeraVezInstanciaZombie;
-					if (flag4)
+					if (General.primeraVezInstanciaZombie)
 					{
-						bool flag5 = default(bool);
-						flag5 = General.puedeInstanciarZombie;
-						if (flag5)
+						if (General.puedeInstanciarZombie)
 						{
 							// The offset is drawn separately on x and z between the player's
 							// coordinate and that plus valorASumarPosicionInsZombie, so the zombie
@@ -51,29 +41,19 @@ public partial class General : MonoBehaviour
 				}
 			}
 		}
-		bool flag6 = default(bool);
-		flag6 = Input.GetKeyDown(KeyCode.M);
-		if (flag6)
+		if (Input.GetKeyDown(KeyCode.M))
 		{
 			MostrarContenido();
 		}
-		bool flag7 = default(bool);
-		flag7 = Input.GetKeyDown(KeyCode.D);
-		if (flag7)
+		if (Input.GetKeyDown(KeyCode.D))
 		{
 			print("borrnado datos");
 			// Clears every stored key, including the save made with G.
 			PlayerPrefs.DeleteAll();
 		}
-		bool flag8 = default(bool);
-		flag8 = Input.GetKeyDown(KeyCode.G);
-		if (!flag8)
-		{
-			// A save asked for by the pause menu runs exactly as the G key does, and the flag is
-			// cleared at the end.
-			flag8 = menuPausa.guardarPartida;
-		}
-		if (flag8)
+		// A save asked for by the pause menu runs exactly as the G key does, and the flag is
+		// cleared at the end.
+		if (Input.GetKeyDown(KeyCode.G) || menuPausa.guardarPartida)
 		{
 			print("guardainden");
 			PlayerPrefs.SetInt("HaGuardoPartida", 1);
@@ -91,46 +71,32 @@ public partial class General : MonoBehaviour
 			StartCoroutine_Auto(EsperarGuardando(2.5f));
 			menuPausa.guardarPartida = false;
 		}
-		bool flag9 = default(bool);
-		flag9 = General.puederCargarElementosRompibles;
-		if (flag9)
+		if (General.puederCargarElementosRompibles)
 		{
 			CargarElementoDelArrayDeIdentificadoresElementosRompibles();
 			CargarElementosDentroDeIdentificadoresElementosRompibles();
 			General.puederCargarElementosRompibles = false;
 		}
-		bool flag10 = default(bool);
-		flag10 = Input.GetKeyDown(KeyCode.C);
-		if (!flag10)
-		{
-			flag10 = General.puedeCargarDatos;
-		}
-		if (flag10)
+		if (Input.GetKeyDown(KeyCode.C) || General.puedeCargarDatos)
 		{
 			print("cargaDatos");
 			Entorno.CargarDatosDiaNoche();
 			Lluvia.CargarDatosLluvia();
 			gestionarPartida.CargarElementosEquipo();
 			gestionarPartida.CargarBarrasPersonaje();
-			((sincronizarEquipo)GameObject.Find("Botones Barra Vida").GetComponent(typeof(sincronizarEquipo))).CargarElementosEquipo();
+			GameObject.Find("Botones Barra Vida").GetComponent<sincronizarEquipo>().CargarElementosEquipo();
 			// Cleared before the identifiers are loaded, so a load requested through the flag runs
 			// once.
 			General.puedeCargarDatos = false;
 			CargarElementoDelArrayDeIdentificadores();
 			CargarElementosDentroDeIdentificadores();
 		}
-		bool flag11 = default(bool);
-		flag11 = Input.GetKeyDown(KeyCode.I) && cont < trans.Length;
-		if (flag11)
+		if (Input.GetKeyDown(KeyCode.I) && cont < trans.Length)
 		{
 			General.estaCreandoElemento = true;
 			// Each press uses the next entry of both arrays; past the last point, I does nothing.
 			UnityEngine.Object.Instantiate(arrayObjetosInstanciasElementosRompibles[cont], trans[cont].position, trans[cont].rotation);
 			cont++;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -576,23 +576,22 @@ public partial class General : MonoBehaviour
 	/// </summary>
 	public static string DameNumeroDeDigitosCadena(string cadena)
 	{
-		string text = string.Empty;
-		int num = 0;
-		char[] value = cadena.ToCharArray();
-		int length = value.Length;
-		string text2;
-		while (num < length)
+		string digitos = string.Empty;
+		int i = 0;
+		char[] caracteres = cadena.ToCharArray();
+		string caracter;
+		while (i < caracteres.Length)
 		{
 			// Turns the single char into a one-character string so DimeSiEsNumero can test it. A
 			// sign or space on its own does not parse, so only digits are kept.
-			text2 = string.Empty + value[num];
-			if (DimeSiEsNumero(text2))
+			caracter = string.Empty + caracteres[i];
+			if (DimeSiEsNumero(caracter))
 			{
-				text = text + text2;
+				digitos = digitos + caracter;
 			}
-			num++;
+			i++;
 		}
-		return text;
+		return digitos;
 	}
 
 	/// <summary>
@@ -601,17 +600,8 @@ public partial class General : MonoBehaviour
 	/// </summary>
 	public static bool DimeSiEsNumero(string letra)
 	{
-		bool result = default(bool);
-		int result2 = default(int);
-		if (int.TryParse(letra, out result2))
-		{
-			result = true;
-		}
-		else
-		{
-			result = false;
-		}
-		return result;
+		int numero;
+		return int.TryParse(letra, out numero);
 	}
 
 	/// <summary>

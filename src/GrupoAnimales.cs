@@ -70,9 +70,7 @@ public class GrupoAnimales : MonoBehaviour
 		{
 			return 0f;
 		}
-		float result = default(float);
-		result = tiempoReaparicionAnimal;
-		return result;
+		return tiempoReaparicionAnimal;
 	}
 
 	/// <summary>
@@ -91,7 +89,6 @@ public class GrupoAnimales : MonoBehaviour
 	/// </summary>
 	public virtual IEnumerator EventoMuerteAnimal()
 	{
-		bool dev = true;
 		yield return new WaitForSeconds(0.5f);
 		animMuerteAnimal.enabled = false;
 		reapareceAnnimal = true;
@@ -99,9 +96,7 @@ public class GrupoAnimales : MonoBehaviour
 		// The first material is thrown in one direction and the second, if any, in the opposite
 		// one.
 		StartCoroutine_Auto(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal1, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal1), accionNegativa: false));
-		bool flag = default(bool);
-		flag = devuelveMasDeUnMaterial == dev;
-		if (flag)
+		if (devuelveMasDeUnMaterial)
 		{
 			StartCoroutine_Auto(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal2, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal2), accionNegativa: true));
 		}
@@ -136,9 +131,7 @@ public class GrupoAnimales : MonoBehaviour
 		yield return new WaitForSeconds(s);
 		print("nombreConsumibleAnimal=" + nombreConsumibleAnimal);
 		GameObject objeto = (GameObject)UnityEngine.Object.Instantiate(General.DameMateriales(nombreConsumibleAnimal), transformAnimal + Vector3.up * 1f, Quaternion.identity);
-		bool flag = default(bool);
-		flag = !accionNegativa;
-		if (flag)
+		if (!accionNegativa)
 		{
 			objeto.rigidbody.AddForce(new Vector3(UnityEngine.Random.Range(0f, 1f) * fuerza, 0.5f, UnityEngine.Random.Range(0f, 1f)) * fuerza, ForceMode.Impulse);
 		}
@@ -147,7 +140,7 @@ public class GrupoAnimales : MonoBehaviour
 			// Mirror of the branch above on x and z, so two drops separate instead of stacking.
 			objeto.rigidbody.AddForce(new Vector3(0f - UnityEngine.Random.Range(0f, 1f) * fuerza, 0.5f, 0f - UnityEngine.Random.Range(0f, 1f)) * fuerza, ForceMode.Impulse);
 		}
-		RecogerElementos script = (RecogerElementos)objeto.GetComponent(typeof(RecogerElementos));
+		RecogerElementos script = objeto.GetComponent<RecogerElementos>();
 		script.numeroElementosObtenidos = numeroElementoARecoger;
 	}
 
@@ -164,7 +157,6 @@ public class GrupoAnimales : MonoBehaviour
 	/// </summary>
 	public virtual void MovimientoAnimalDesconfiado()
 	{
-		bool flag = default(bool);
 		distanciaAnimalPersonaje = Vector3.Distance(animal.transform.position, Jugabilidad.personaje.transform.position);
 		// Outside hearing range the state resets only once the 2 s run delay has set puedeCorrer.
 		if (!(distanciaAnimalPersonaje <= distanciaMinimaEscuhar))
@@ -179,8 +171,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		else
 		{
-			bool estaEnModoSigilo = PulsaEnBotonD.estaEnModoSigilo;
-			if (!estaEnModoSigilo)
+			if (!PulsaEnBotonD.estaEnModoSigilo)
 			{
 				primeraVezSaleCorriendo = true;
 				scriptAnimales.haEscuchadoAlPersonaje = true;
@@ -196,8 +187,7 @@ public class GrupoAnimales : MonoBehaviour
 				scriptAnimales.haEscuchadoAlPersonaje = false;
 			}
 		}
-		bool estaDentroCampoVision = scriptCampoVisionAnimales.estaDentroCampoVision;
-		if (estaDentroCampoVision)
+		if (scriptCampoVisionAnimales.estaDentroCampoVision)
 		{
 			scriptAnimales.animalAsustado = true;
 			primeraVezSaleCorriendo = true;
@@ -211,8 +201,7 @@ public class GrupoAnimales : MonoBehaviour
 		// every frame.
 		if (scriptAnimales.haEscuchadoAlPersonaje)
 		{
-			flag = primeraVezCampoDeVisionDesact;
-			if (flag)
+			if (primeraVezCampoDeVisionDesact)
 			{
 				// The field of view is turned off while the animal flees and turned back on when
 				// it calms.
@@ -224,8 +213,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		else
 		{
-			flag = primeraVezCampoDeVisionAct;
-			if (flag)
+			if (primeraVezCampoDeVisionAct)
 			{
 				campoDeVision.SetActive(value: true);
 				animAnimal.CrossFade("Idle " + animal.name, 0.3f, 0, 0f);
@@ -235,8 +223,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		if (scriptAnimales.animalAsustado)
 		{
-			flag = primeraVezEntraAsustado;
-			if (flag)
+			if (primeraVezEntraAsustado)
 			{
 				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezSaleAsustado = true;
@@ -245,8 +232,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		else
 		{
-			flag = primeraVezSaleAsustado;
-			if (flag)
+			if (primeraVezSaleAsustado)
 			{
 				animAnimal.CrossFade("Idle " + animal.name, 0.1f, 0, 0f);
 				primeraVezSaleAsustado = false;
@@ -262,7 +248,6 @@ public class GrupoAnimales : MonoBehaviour
 	/// </summary>
 	public virtual void MovimientoAnimalConfiado()
 	{
-		bool flag = default(bool);
 		distanciaAnimalPersonaje = Vector3.Distance(animal.transform.position, Jugabilidad.personaje.transform.position);
 		if (!(distanciaAnimalPersonaje <= distanciaMinimaEscuhar))
 		{
@@ -282,8 +267,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		else
 		{
-			bool estaEnModoSigilo = PulsaEnBotonD.estaEnModoSigilo;
-			if (estaEnModoSigilo)
+			if (PulsaEnBotonD.estaEnModoSigilo)
 			{
 				if (scriptAnimales.haGolpeadoAnimal)
 				{
@@ -294,14 +278,8 @@ public class GrupoAnimales : MonoBehaviour
 				scriptAnimales.haEscuchadoAlPersonaje = false;
 			}
 		}
-		bool flag2 = scriptCampoVisionAnimales.estaDentroCampoVision;
-		if (flag2)
-		{
-			flag = scriptAnimales.primeraVezHaGolpeadoAnimal;
-			flag2 = !flag;
-		}
 		// Sight scares the pig only when primeraVezHaGolpeadoAnimal is false.
-		if (flag2)
+		if (scriptCampoVisionAnimales.estaDentroCampoVision && !scriptAnimales.primeraVezHaGolpeadoAnimal)
 		{
 			scriptAnimales.animalAsustado = true;
 			primeraVezSaleCorriendo = true;
@@ -313,8 +291,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		if (scriptAnimales.haEscuchadoAlPersonaje)
 		{
-			flag = primeraVezCampoDeVisionDesact;
-			if (flag)
+			if (primeraVezCampoDeVisionDesact)
 			{
 				campoDeVision.SetActive(value: false);
 				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
@@ -324,8 +301,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		else
 		{
-			flag = primeraVezCampoDeVisionAct;
-			if (flag)
+			if (primeraVezCampoDeVisionAct)
 			{
 				campoDeVision.SetActive(value: true);
 				animAnimal.CrossFade("Idle " + animal.name, 0.3f, 0, 0f);
@@ -335,8 +311,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		if (scriptAnimales.animalAsustado)
 		{
-			flag = primeraVezEntraAsustado;
-			if (flag)
+			if (primeraVezEntraAsustado)
 			{
 				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezSaleAsustado = true;
@@ -345,8 +320,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		else
 		{
-			flag = primeraVezSaleAsustado;
-			if (flag)
+			if (primeraVezSaleAsustado)
 			{
 				animAnimal.CrossFade("Idle " + animal.name, 0.1f, 0, 0f);
 				primeraVezSaleAsustado = false;
@@ -363,16 +337,13 @@ public class GrupoAnimales : MonoBehaviour
 	public virtual IEnumerator EsperarAnimacionMuerteAnimal(float s)
 	{
 		yield return new WaitForSeconds(s);
-		bool flag = default(bool);
-		flag = primeraVezAnimMuerte;
-		if (flag)
+		if (primeraVezAnimMuerte)
 		{
 			animMuerteAnimal.enabled = true;
 			primeraVezAnimMuerte = false;
 		}
 		yield return new WaitForSeconds(s / 2f);
-		flag = primeraVezMuerte;
-		if (flag)
+		if (primeraVezMuerte)
 		{
 			print("yeyeyeyeyeyeyeyeyeyeyeyeyeyeyey");
 			StartCoroutine_Auto(EventoMuerteAnimal());
@@ -382,10 +353,10 @@ public class GrupoAnimales : MonoBehaviour
 
 	public virtual void Start()
 	{
-		scriptAnimales = (Animales)animal.GetComponent(typeof(Animales));
-		scriptCampoVisionAnimales = (CampoVisionAnimales)campoDeVision.GetComponent(typeof(CampoVisionAnimales));
-		animAnimal = (Animator)animal.GetComponent(typeof(Animator));
-		rigidbodyAnimal = (Rigidbody)animal.GetComponent(typeof(Rigidbody));
+		scriptAnimales = animal.GetComponent<Animales>();
+		scriptCampoVisionAnimales = campoDeVision.GetComponent<CampoVisionAnimales>();
+		animAnimal = animal.GetComponent<Animator>();
+		rigidbodyAnimal = animal.GetComponent<Rigidbody>();
 		// Set at start so the first calm-down and first flee transitions can fire.
 		primeraVezSaleAsustado = true;
 		primeraVezCampoDeVisionDesact = true;
@@ -393,12 +364,10 @@ public class GrupoAnimales : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = default(bool);
 		if (reapareceAnnimal)
 		{
 			// Once the wait is reached the timer is reset and the animal reactivated.
-			flag = !(CronometroReaparecerAnimal(tiempoEsperaReaparicionAnimal) >= tiempoEsperaReaparicionAnimal);
-			if (!flag)
+			if (CronometroReaparecerAnimal(tiempoEsperaReaparicionAnimal) >= tiempoEsperaReaparicionAnimal)
 			{
 				tiempoReaparicionAnimal = 0f;
 				animal.SetActive(value: true);
@@ -407,8 +376,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		else
 		{
-			flag = !scriptAnimales.animalMuerto;
-			if (flag)
+			if (!scriptAnimales.animalMuerto)
 			{
 				// Rearms the death flags while alive, so the next death runs its sequence once.
 				primeraVezMuerte = true;
@@ -435,9 +403,5 @@ public class GrupoAnimales : MonoBehaviour
 			StartCoroutine_Auto(RestablecerVariablesAnimal());
 			restablecerVariablesAnimal = false;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

@@ -54,12 +54,9 @@ public class GuardarElementoRompible : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = default(bool);
-		flag = menuPausa.guardarPartida;
-		if (flag)
+		if (menuPausa.guardarPartida)
 		{
-			flag = primeraVezGuardar;
-			if (flag)
+			if (primeraVezGuardar)
 			{
 				// Saves once per object lifetime; primeraVezGuardar is never set back to true
 				// here.
@@ -67,9 +64,5 @@ public class GuardarElementoRompible : MonoBehaviour
 				primeraVezGuardar = false;
 			}
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

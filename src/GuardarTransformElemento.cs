@@ -10,14 +10,12 @@ public class GuardarTransformElemento : MonoBehaviour
 
 	public virtual void Start()
 	{
-		bool flag = default(bool);
 		// The instance ID is unique only within the current session, so saved names depend on the
 		// run that created them.
 		identificador = GetInstanceID();
 		string indentificador = string.Empty + identificador;
 		tamanoIdentificador = indentificador.Length;
-		flag = General.estaCreandoElemento;
-		if (flag)
+		if (General.estaCreandoElemento)
 		{
 			// Removes the clone suffix and appends the ID so each placed object gets its own key
 			// prefix.
@@ -72,17 +70,11 @@ public class GuardarTransformElemento : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = default(bool);
 		// G re-saves the transform under the same keys, without adding to the identifier list.
-		flag = Input.GetKeyDown(KeyCode.G);
-		if (flag)
+		if (Input.GetKeyDown(KeyCode.G))
 		{
 			print("gurada cube");
 			GuardarDatosElementosConBoton(string.Empty);
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

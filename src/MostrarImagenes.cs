@@ -68,7 +68,7 @@ public class MostrarImagenes : UnityEngine.MonoBehaviour
 	}
 	
 	public void CargarVersionPrevia(){
-		Animator animVersionPrevia = (Animator)pantallaVersionPrueba.gameObject.GetComponent(typeof(Animator));
+		Animator animVersionPrevia = pantallaVersionPrueba.gameObject.GetComponent<Animator>();
 		animVersionPrevia.Play("Version de Prueba");
 	}
 	
@@ -80,7 +80,7 @@ public class MostrarImagenes : UnityEngine.MonoBehaviour
 	{
 		// The headphones animation starts before the sprites are swapped. Both sprites are set in
 		// the same frame, so the swap is not visible.
-		Animator animPantallaCascos = (Animator)pantallaCascos.gameObject.GetComponent(typeof(Animator));
+		Animator animPantallaCascos = pantallaCascos.gameObject.GetComponent<Animator>();
 		animPantallaCascos.Play("Animacion Pantalla Cascos");	
 		// If the language was never saved this reads 0, which is the first language.
 		valorIndiceIdioma = PlayerPrefs.GetInt("indiceIdioma");

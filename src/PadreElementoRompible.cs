@@ -28,8 +28,8 @@ public class PadreElementoRompible : UnityEngine.MonoBehaviour
 		if(primeraVez == true && General.entraPrimeraVezPadreElementoRompible == ciertoBooleanColocadosPadres){
 			puedeEntrarEnHijo = true;
 			GameObject elementoHijoRompible = (GameObject)GameObject.Instantiate(mismoElementoRompibleAInstanciar, this.transform.position, this.transform.rotation);
-			((PadreElementoRompible)elementoHijoRompible.GetComponent(typeof(PadreElementoRompible))).primeraVez = false;
-			((PadreElementoRompible)elementoHijoRompible.GetComponent(typeof(PadreElementoRompible))).enabled = false;
+			elementoHijoRompible.GetComponent<PadreElementoRompible>().primeraVez = false;
+			elementoHijoRompible.GetComponent<PadreElementoRompible>().enabled = false;
 			// The running count is saved on every spawn so it survives a restart.
 			General.contadorElementosRompible += 1;
 			PlayerPrefs.SetInt("contadorElementosRompible", General.contadorElementosRompible);

@@ -73,7 +73,7 @@ public class PantallaDeCarga : UnityEngine.MonoBehaviour
 	public void Start ()
 	{
 		puedeCambiaConsejo = true;
-		animPantallaCarga = (Animator)this.GetComponent(typeof(Animator));
+		animPantallaCarga = GetComponent<Animator>();
 		// The first load shows tip 0. Later loads resume from the saved index.
 		if(PlayerPrefs.GetInt("HaGuardadoConsejo") == 0){
 			numeroConsejo = 0;

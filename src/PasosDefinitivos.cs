@@ -45,7 +45,7 @@ public class PasosDefinitivos : UnityEngine.MonoBehaviour
 	
 	public void Awake ()
 	{
-		animPerso = (Animator)this.gameObject.GetComponent(typeof(Animator));
+		animPerso = gameObject.GetComponent<Animator>();
 	}
 	
 	public void Start ()

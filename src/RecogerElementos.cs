@@ -25,7 +25,7 @@ public class RecogerElementos : UnityEngine.MonoBehaviour
 			GuardarTransformElemento.GuardarTamanoYTransform(name, tamanoIdentificador, transform);
 			PlayerPrefs.SetInt("numeroElementosMaterial" + name, numeroElementosObtenidos);
 			PlayerPrefs.SetInt("esMadera" + name, nombreMaterial == "Madera" ? 1 : 0);
-			PlayerPrefs.SetString("nombreMeshMaterial" + name, ((MeshFilter)hijo.GetComponent(typeof(MeshFilter))).mesh.name);
+			PlayerPrefs.SetString("nombreMeshMaterial" + name, hijo.GetComponent<MeshFilter>().mesh.name);
 		}
 	}
 
