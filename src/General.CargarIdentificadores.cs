@@ -12,10 +12,10 @@ public partial class General : MonoBehaviour
 /// </summary>
 public virtual void CargarElementosDentroDeIdentificadores(){
 
-	bool test = true;
+	bool necesitaTamano = true;
 
 
-		for (int i=0;i<(arrayIndentificadores).Length;i++){
+		for (int i=0;i<arrayIndentificadores.Length;i++){
 				// "Vacio" marks an unused slot in the identifier array, and such slots are skipped
 				// entirely.
 				if (arrayIndentificadores[i] != "Vacio"){
@@ -45,16 +45,15 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						// two current angles and replaces only one, and the object starts from
 						// Quaternion.identity. The same three-step pattern is repeated for every
 						// object type below.
-						ClonMaterial.transform.eulerAngles= ClonMaterial.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonMaterial.transform.eulerAngles.y,ClonMaterial.transform.eulerAngles.z);
-						ClonMaterial.transform.eulerAngles= ClonMaterial.transform.eulerAngles = new Vector3 (ClonMaterial.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonMaterial.transform.eulerAngles.z);
-						ClonMaterial.transform.eulerAngles= ClonMaterial.transform.eulerAngles = new Vector3 (ClonMaterial.transform.eulerAngles.x ,ClonMaterial.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+						ClonMaterial.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonMaterial.transform.eulerAngles.y,ClonMaterial.transform.eulerAngles.z);
+						ClonMaterial.transform.eulerAngles = new Vector3 (ClonMaterial.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonMaterial.transform.eulerAngles.z);
+						ClonMaterial.transform.eulerAngles = new Vector3 (ClonMaterial.transform.eulerAngles.x ,ClonMaterial.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 						// The clone is renamed to its full identifier so that later saves write
 						// under the same keys. It also lets GameObject.Find locate it when another
 						// block refers to it by name.
 						ClonMaterial.name=arrayIndentificadores[i];
 
-						RecogerElementos test2;
-						test2=ClonMaterial.GetComponent<RecogerElementos>();
+						RecogerElementos script = ClonMaterial.GetComponent<RecogerElementos>();
 						// Only wood materials store a mesh name, and the others keep the mesh of
 						// the prefab. Unity appends " Instance" to the name of a mesh read through
 						// MeshFilter.mesh, so that suffix is removed before looking the mesh up by
@@ -62,13 +61,13 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						if(PlayerPrefs.GetInt("esMadera"+arrayIndentificadores[i])==1)
 						{
 							String NombreMesh = PlayerPrefs.GetString("nombreMeshMaterial"+arrayIndentificadores[i]);
-							test2.hijo.GetComponent<MeshFilter>().mesh = DameMeshMateriles(NombreMesh.Replace(" Instance",""));
+							script.hijo.GetComponent<MeshFilter>().mesh = DameMeshMateriles(NombreMesh.Replace(" Instance",""));
 
 						}
-						test2.numeroElementosObtenidos = PlayerPrefs.GetInt("numeroElementosMaterial"+arrayIndentificadores[i]);
+						script.numeroElementosObtenidos = PlayerPrefs.GetInt("numeroElementosMaterial"+arrayIndentificadores[i]);
 						// The suffix length is copied back onto the component so it can split its
 						// own name again when it saves.
-						test2.tamanoIdentificador = PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+						script.tamanoIdentificador = PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 						}
 					
 				}
@@ -80,23 +79,22 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 					//si no se ha destruido el elemento
 					if((PlayerPrefs.GetInt("SeHaDestruido"+arrayIndentificadores[i])==0) && (PlayerPrefs.GetInt("haDestruidoElemento"+arrayIndentificadores[i])==0))
 					{
-					// test is always true here and is passed unchanged to every
+					// necesitaTamano is always true here and is passed unchanged to every
 					// DameObjetoConstruccionSegunNombre call in this method.
-					GameObject clon = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+					GameObject clon = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 
-					clon.transform.eulerAngles= clon.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),clon.transform.eulerAngles.y,clon.transform.eulerAngles.z);
-					clon.transform.eulerAngles= clon.transform.eulerAngles = new Vector3 (clon.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),clon.transform.eulerAngles.z);
-					clon.transform.eulerAngles= clon.transform.eulerAngles = new Vector3 (clon.transform.eulerAngles.x ,clon.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+					clon.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),clon.transform.eulerAngles.y,clon.transform.eulerAngles.z);
+					clon.transform.eulerAngles = new Vector3 (clon.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),clon.transform.eulerAngles.z);
+					clon.transform.eulerAngles = new Vector3 (clon.transform.eulerAngles.x ,clon.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 
 					clon.name=arrayIndentificadores[i];
 
 
-					Hoguera test2;
-					test2=clon.GetComponent<Hoguera>();
-					test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+					Hoguera script = clon.GetComponent<Hoguera>();
+					script.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 					// The remaining campfire life is restored from the saved value. A missing key
 					// yields 0.
-					test2.vidaActualHoguera=PlayerPrefs.GetFloat("vidaActualHoguera"+arrayIndentificadores[i]);
+					script.vidaActualHoguera=PlayerPrefs.GetFloat("vidaActualHoguera"+arrayIndentificadores[i]);
 
 
 					}
@@ -110,16 +108,15 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						if(PlayerPrefs.GetInt("haDestruidoElemento"+arrayIndentificadores[i])==0)
 						{
 
-						GameObject ClonBaul = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+						GameObject ClonBaul = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 
-						ClonBaul.transform.eulerAngles= ClonBaul.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBaul.transform.eulerAngles.y,ClonBaul.transform.eulerAngles.z);
-						ClonBaul.transform.eulerAngles= ClonBaul.transform.eulerAngles = new Vector3 (ClonBaul.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBaul.transform.eulerAngles.z);
-						ClonBaul.transform.eulerAngles= ClonBaul.transform.eulerAngles = new Vector3 (ClonBaul.transform.eulerAngles.x ,ClonBaul.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+						ClonBaul.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBaul.transform.eulerAngles.y,ClonBaul.transform.eulerAngles.z);
+						ClonBaul.transform.eulerAngles = new Vector3 (ClonBaul.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBaul.transform.eulerAngles.z);
+						ClonBaul.transform.eulerAngles = new Vector3 (ClonBaul.transform.eulerAngles.x ,ClonBaul.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 						
 							ClonBaul.name=arrayIndentificadores[i];
-							Deposito test2;
-							test2=ClonBaul.GetComponent<Deposito>();
-							test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+							Deposito script = ClonBaul.GetComponent<Deposito>();
+							script.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 							// Baules.nombreAlmacenBaules is one shared array, and it is
 							// reallocated for every chest. After the loop it holds the texture
 							// names of the last chest loaded.
@@ -127,18 +124,18 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 							// All four arrays are sized from the same "tamanoArray" count, so
 							// index j addresses the same slot in each of them. If the count is 0,
 							// the arrays are empty and the slot loop does nothing.
-							test2.arrayNombreTexturas=new String[PlayerPrefs.GetInt("tamanoArray"+arrayIndentificadores[i])];
-							test2.arrayVida= new int[PlayerPrefs.GetInt("tamanoArray"+arrayIndentificadores[i])];
-							test2.arrayContador= new int[PlayerPrefs.GetInt("tamanoArray"+arrayIndentificadores[i])];
+							script.arrayNombreTexturas=new String[PlayerPrefs.GetInt("tamanoArray"+arrayIndentificadores[i])];
+							script.arrayVida= new int[PlayerPrefs.GetInt("tamanoArray"+arrayIndentificadores[i])];
+							script.arrayContador= new int[PlayerPrefs.GetInt("tamanoArray"+arrayIndentificadores[i])];
 
-							for(int j=0;j<test2.arrayNombreTexturas.Length;j++)
+							for(int j=0;j<script.arrayNombreTexturas.Length;j++)
 							{
 								// Slot keys append the slot index directly after the name. For
 								// example, chest "Baul5" slot 2 reads "arrayNombreTexturasBaul52".
 								Baules.nombreAlmacenBaules[j]=PlayerPrefs.GetString("arrayNombreTexturas"+ClonBaul.name+j);
-								test2.arrayNombreTexturas[j]=PlayerPrefs.GetString("arrayNombreTexturas"+ClonBaul.name+j);
-								test2.arrayVida[j]=PlayerPrefs.GetInt("arrayVida"+ClonBaul.name+j);
-								test2.arrayContador[j]=PlayerPrefs.GetInt ("arrayContador"+ClonBaul.name+j);
+								script.arrayNombreTexturas[j]=PlayerPrefs.GetString("arrayNombreTexturas"+ClonBaul.name+j);
+								script.arrayVida[j]=PlayerPrefs.GetInt("arrayVida"+ClonBaul.name+j);
+								script.arrayContador[j]=PlayerPrefs.GetInt ("arrayContador"+ClonBaul.name+j);
 							}
 						
 						
@@ -159,11 +156,11 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						// to read.
 						if(PlayerPrefs.GetInt("haDestruidoElemento"+arrayIndentificadores[i])==0)
 						{
-						GameObject ClonCama = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+						GameObject ClonCama = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 
-						ClonCama.transform.eulerAngles= ClonCama.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonCama.transform.eulerAngles.y,ClonCama.transform.eulerAngles.z);
-						ClonCama.transform.eulerAngles= ClonCama.transform.eulerAngles = new Vector3 (ClonCama.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonCama.transform.eulerAngles.z);
-						ClonCama.transform.eulerAngles= ClonCama.transform.eulerAngles = new Vector3 (ClonCama.transform.eulerAngles.x ,ClonCama.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+						ClonCama.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonCama.transform.eulerAngles.y,ClonCama.transform.eulerAngles.z);
+						ClonCama.transform.eulerAngles = new Vector3 (ClonCama.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonCama.transform.eulerAngles.z);
+						ClonCama.transform.eulerAngles = new Vector3 (ClonCama.transform.eulerAngles.x ,ClonCama.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 						
 						print("cama="+ClonCama.name);
 						print("arrayIndentificadores[i]="+arrayIndentificadores[i]);
@@ -180,19 +177,18 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						if(PlayerPrefs.GetInt("haDestruidoElemento"+arrayIndentificadores[i])==0)
 						{
 
-						GameObject ClonHorno = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+						GameObject ClonHorno = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 
-						ClonHorno.transform.eulerAngles= ClonHorno.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonHorno.transform.eulerAngles.y,ClonHorno.transform.eulerAngles.z);
-						ClonHorno.transform.eulerAngles= ClonHorno.transform.eulerAngles = new Vector3 (ClonHorno.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonHorno.transform.eulerAngles.z);
-						ClonHorno.transform.eulerAngles= ClonHorno.transform.eulerAngles = new Vector3 (ClonHorno.transform.eulerAngles.x ,ClonHorno.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+						ClonHorno.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonHorno.transform.eulerAngles.y,ClonHorno.transform.eulerAngles.z);
+						ClonHorno.transform.eulerAngles = new Vector3 (ClonHorno.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonHorno.transform.eulerAngles.z);
+						ClonHorno.transform.eulerAngles = new Vector3 (ClonHorno.transform.eulerAngles.x ,ClonHorno.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 
 						
 						ClonHorno.name=arrayIndentificadores[i];
 
 
-						Horno test2;
-						test2=ClonHorno.GetComponent<Horno>();
-						test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+						Horno script = ClonHorno.GetComponent<Horno>();
+						script.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 
 							// The oven has three crafting slots, 0 to 2, each guarded by its own
 							// "HaGuardado" flag. The elapsed time is restored only when its own
@@ -200,18 +196,18 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 							// CargarDatosHorno is called for the same slot.
 							if(PlayerPrefs.GetInt("HaGuardado"+arrayIndentificadores[i]+0.ToString())==1)
 							{
-								if(PlayerPrefs.GetInt("HaGuardadoTiempo"+arrayIndentificadores[i]+0.ToString())==1)test2.tiempoTranscurrido0=PlayerPrefs.GetFloat("tiempoElementoCrafteando"+arrayIndentificadores[i]+0.ToString());
-								else test2.tiempoTranscurrido0=0;
-								CargarDatosHorno(test2,arrayIndentificadores[i],0);
+								if(PlayerPrefs.GetInt("HaGuardadoTiempo"+arrayIndentificadores[i]+0.ToString())==1)script.tiempoTranscurrido0=PlayerPrefs.GetFloat("tiempoElementoCrafteando"+arrayIndentificadores[i]+0.ToString());
+								else script.tiempoTranscurrido0=0;
+								CargarDatosHorno(script,arrayIndentificadores[i],0);
 							}
 
 							
 							if(PlayerPrefs.GetInt("HaGuardado"+arrayIndentificadores[i]+1.ToString())==1)
 							{
 
-								if(PlayerPrefs.GetInt("HaGuardadoTiempo"+arrayIndentificadores[i]+1.ToString())==1)test2.tiempoTranscurrido1=PlayerPrefs.GetFloat("tiempoElementoCrafteando"+arrayIndentificadores[i]+1.ToString());
-								else test2.tiempoTranscurrido1=0;
-								CargarDatosHorno(test2,arrayIndentificadores[i],1);
+								if(PlayerPrefs.GetInt("HaGuardadoTiempo"+arrayIndentificadores[i]+1.ToString())==1)script.tiempoTranscurrido1=PlayerPrefs.GetFloat("tiempoElementoCrafteando"+arrayIndentificadores[i]+1.ToString());
+								else script.tiempoTranscurrido1=0;
+								CargarDatosHorno(script,arrayIndentificadores[i],1);
 
 
 							}
@@ -223,9 +219,9 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 							{
 							
 
-								if(PlayerPrefs.GetInt("HaGuardadoTiempo"+arrayIndentificadores[i]+2.ToString())==1)test2.tiempoTranscurrido2=PlayerPrefs.GetFloat("tiempoElementoCrafteando"+arrayIndentificadores[i]+2.ToString());
-								else test2.tiempoTranscurrido2=0;
-								CargarDatosHorno(test2,arrayIndentificadores[i],2);
+								if(PlayerPrefs.GetInt("HaGuardadoTiempo"+arrayIndentificadores[i]+2.ToString())==1)script.tiempoTranscurrido2=PlayerPrefs.GetFloat("tiempoElementoCrafteando"+arrayIndentificadores[i]+2.ToString());
+								else script.tiempoTranscurrido2=0;
+								CargarDatosHorno(script,arrayIndentificadores[i],2);
 
 							}
 						}
@@ -239,19 +235,18 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						if(PlayerPrefs.GetInt("haDestruidoElemento"+arrayIndentificadores[i])==0)
 						{
 
-						GameObject ClonBanco = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+						GameObject ClonBanco = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 
-						ClonBanco.transform.eulerAngles= ClonBanco.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBanco.transform.eulerAngles.y,ClonBanco.transform.eulerAngles.z);
-						ClonBanco.transform.eulerAngles= ClonBanco.transform.eulerAngles = new Vector3 (ClonBanco.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBanco.transform.eulerAngles.z);
-						ClonBanco.transform.eulerAngles= ClonBanco.transform.eulerAngles = new Vector3 (ClonBanco.transform.eulerAngles.x ,ClonBanco.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+						ClonBanco.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBanco.transform.eulerAngles.y,ClonBanco.transform.eulerAngles.z);
+						ClonBanco.transform.eulerAngles = new Vector3 (ClonBanco.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBanco.transform.eulerAngles.z);
+						ClonBanco.transform.eulerAngles = new Vector3 (ClonBanco.transform.eulerAngles.x ,ClonBanco.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 
 						
 						ClonBanco.name=arrayIndentificadores[i];
 
 
-						BancoConstruccion test2;
-						test2=ClonBanco.GetComponent<BancoConstruccion>();
-						test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+						BancoConstruccion script = ClonBanco.GetComponent<BancoConstruccion>();
+						script.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 
 
 							// The build bench has the same three slots as the oven. Each slot
@@ -261,42 +256,42 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 							// 1.
 							if(PlayerPrefs.GetInt("HaGuardado"+arrayIndentificadores[i]+0.ToString())==1)
 							{
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoConstruccion"+arrayIndentificadores[i]+0.ToString())==1)test2.tiempoTranscurridoA0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoConstruccion"+arrayIndentificadores[i]+0.ToString());
-								else test2.tiempoTranscurridoA0=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoParedes"+arrayIndentificadores[i]+0.ToString())==1)test2.tiempoTranscurridoB0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoParedes"+arrayIndentificadores[i]+0.ToString());
-								else test2.tiempoTranscurridoB0=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoColumnas"+arrayIndentificadores[i]+0.ToString())==1)test2.tiempoTranscurridoC0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoColumnas"+arrayIndentificadores[i]+0.ToString());
-								else test2.tiempoTranscurridoC0=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoSuelos"+arrayIndentificadores[i]+0.ToString())==1)test2.tiempoTranscurridoD0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoSuelos"+arrayIndentificadores[i]+0.ToString());
-								else test2.tiempoTranscurridoD0=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoTejados"+arrayIndentificadores[i]+0.ToString())==1)test2.tiempoTranscurridoE0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoTejados"+arrayIndentificadores[i]+0.ToString());
-								else test2.tiempoTranscurridoE0=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoOtrosElementos"+arrayIndentificadores[i]+0.ToString())==1)test2.tiempoTranscurridoF0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoOtrosElementos"+arrayIndentificadores[i]+0.ToString());
-								else test2.tiempoTranscurridoF0=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoConstruccion"+arrayIndentificadores[i]+0.ToString())==1)script.tiempoTranscurridoA0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoConstruccion"+arrayIndentificadores[i]+0.ToString());
+								else script.tiempoTranscurridoA0=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoParedes"+arrayIndentificadores[i]+0.ToString())==1)script.tiempoTranscurridoB0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoParedes"+arrayIndentificadores[i]+0.ToString());
+								else script.tiempoTranscurridoB0=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoColumnas"+arrayIndentificadores[i]+0.ToString())==1)script.tiempoTranscurridoC0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoColumnas"+arrayIndentificadores[i]+0.ToString());
+								else script.tiempoTranscurridoC0=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoSuelos"+arrayIndentificadores[i]+0.ToString())==1)script.tiempoTranscurridoD0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoSuelos"+arrayIndentificadores[i]+0.ToString());
+								else script.tiempoTranscurridoD0=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoTejados"+arrayIndentificadores[i]+0.ToString())==1)script.tiempoTranscurridoE0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoTejados"+arrayIndentificadores[i]+0.ToString());
+								else script.tiempoTranscurridoE0=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoOtrosElementos"+arrayIndentificadores[i]+0.ToString())==1)script.tiempoTranscurridoF0=PlayerPrefs.GetFloat("tiempoElementoCrafteandoOtrosElementos"+arrayIndentificadores[i]+0.ToString());
+								else script.tiempoTranscurridoF0=0;
 
 								// CargarDatosBancoConstruccion runs after that slot's six timers
 								// have been set.
-								CargarDatosBancoConstruccion(test2,arrayIndentificadores[i],0);
+								CargarDatosBancoConstruccion(script,arrayIndentificadores[i],0);
 							}
 
 							
 							if(PlayerPrefs.GetInt("HaGuardado"+arrayIndentificadores[i]+1.ToString())==1)
 							{
 
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoConstruccion"+arrayIndentificadores[i]+1.ToString())==1)test2.tiempoTranscurridoA1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoConstruccion"+arrayIndentificadores[i]+1.ToString());
-								else test2.tiempoTranscurridoA1=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoParedes"+arrayIndentificadores[i]+1.ToString())==1)test2.tiempoTranscurridoB1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoParedes"+arrayIndentificadores[i]+1.ToString());
-								else test2.tiempoTranscurridoB1=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoColumnas"+arrayIndentificadores[i]+1.ToString())==1)test2.tiempoTranscurridoC1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoColumnas"+arrayIndentificadores[i]+1.ToString());
-								else test2.tiempoTranscurridoC1=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoSuelos"+arrayIndentificadores[i]+1.ToString())==1)test2.tiempoTranscurridoD1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoSuelos"+arrayIndentificadores[i]+1.ToString());
-								else test2.tiempoTranscurridoD1=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoTejados"+arrayIndentificadores[i]+1.ToString())==1)test2.tiempoTranscurridoE1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoTejados"+arrayIndentificadores[i]+1.ToString());
-								else test2.tiempoTranscurridoE1=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoOtrosElementos"+arrayIndentificadores[i]+1.ToString())==1)test2.tiempoTranscurridoF1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoOtrosElementos"+arrayIndentificadores[i]+1.ToString());
-								else test2.tiempoTranscurridoF1=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoConstruccion"+arrayIndentificadores[i]+1.ToString())==1)script.tiempoTranscurridoA1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoConstruccion"+arrayIndentificadores[i]+1.ToString());
+								else script.tiempoTranscurridoA1=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoParedes"+arrayIndentificadores[i]+1.ToString())==1)script.tiempoTranscurridoB1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoParedes"+arrayIndentificadores[i]+1.ToString());
+								else script.tiempoTranscurridoB1=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoColumnas"+arrayIndentificadores[i]+1.ToString())==1)script.tiempoTranscurridoC1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoColumnas"+arrayIndentificadores[i]+1.ToString());
+								else script.tiempoTranscurridoC1=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoSuelos"+arrayIndentificadores[i]+1.ToString())==1)script.tiempoTranscurridoD1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoSuelos"+arrayIndentificadores[i]+1.ToString());
+								else script.tiempoTranscurridoD1=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoTejados"+arrayIndentificadores[i]+1.ToString())==1)script.tiempoTranscurridoE1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoTejados"+arrayIndentificadores[i]+1.ToString());
+								else script.tiempoTranscurridoE1=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoOtrosElementos"+arrayIndentificadores[i]+1.ToString())==1)script.tiempoTranscurridoF1=PlayerPrefs.GetFloat("tiempoElementoCrafteandoOtrosElementos"+arrayIndentificadores[i]+1.ToString());
+								else script.tiempoTranscurridoF1=0;
 
-								CargarDatosBancoConstruccion(test2,arrayIndentificadores[i],1);
+								CargarDatosBancoConstruccion(script,arrayIndentificadores[i],1);
 
 
 							}
@@ -308,20 +303,20 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 							{
 							
 
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoConstruccion"+arrayIndentificadores[i]+2.ToString())==1)test2.tiempoTranscurridoA2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoConstruccion"+arrayIndentificadores[i]+2.ToString());
-								else test2.tiempoTranscurridoA2=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoParedes"+arrayIndentificadores[i]+2.ToString())==1)test2.tiempoTranscurridoB2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoParedes"+arrayIndentificadores[i]+2.ToString());
-								else test2.tiempoTranscurridoB2=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoColumnas"+arrayIndentificadores[i]+2.ToString())==1)test2.tiempoTranscurridoC2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoColumnas"+arrayIndentificadores[i]+2.ToString());
-								else test2.tiempoTranscurridoC2=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoSuelos"+arrayIndentificadores[i]+2.ToString())==1)test2.tiempoTranscurridoD2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoSuelos"+arrayIndentificadores[i]+2.ToString());
-								else test2.tiempoTranscurridoD2=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoTejados"+arrayIndentificadores[i]+2.ToString())==1)test2.tiempoTranscurridoE2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoTejados"+arrayIndentificadores[i]+2.ToString());
-								else test2.tiempoTranscurridoE2=0;
-								if(PlayerPrefs.GetInt("HaGuardadoTiempoOtrosElementos"+arrayIndentificadores[i]+2.ToString())==1)test2.tiempoTranscurridoF2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoOtrosElementos"+arrayIndentificadores[i]+2.ToString());
-								else test2.tiempoTranscurridoF2=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoConstruccion"+arrayIndentificadores[i]+2.ToString())==1)script.tiempoTranscurridoA2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoConstruccion"+arrayIndentificadores[i]+2.ToString());
+								else script.tiempoTranscurridoA2=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoParedes"+arrayIndentificadores[i]+2.ToString())==1)script.tiempoTranscurridoB2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoParedes"+arrayIndentificadores[i]+2.ToString());
+								else script.tiempoTranscurridoB2=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoColumnas"+arrayIndentificadores[i]+2.ToString())==1)script.tiempoTranscurridoC2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoColumnas"+arrayIndentificadores[i]+2.ToString());
+								else script.tiempoTranscurridoC2=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoSuelos"+arrayIndentificadores[i]+2.ToString())==1)script.tiempoTranscurridoD2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoSuelos"+arrayIndentificadores[i]+2.ToString());
+								else script.tiempoTranscurridoD2=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoTejados"+arrayIndentificadores[i]+2.ToString())==1)script.tiempoTranscurridoE2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoTejados"+arrayIndentificadores[i]+2.ToString());
+								else script.tiempoTranscurridoE2=0;
+								if(PlayerPrefs.GetInt("HaGuardadoTiempoOtrosElementos"+arrayIndentificadores[i]+2.ToString())==1)script.tiempoTranscurridoF2=PlayerPrefs.GetFloat("tiempoElementoCrafteandoOtrosElementos"+arrayIndentificadores[i]+2.ToString());
+								else script.tiempoTranscurridoF2=0;
 
-								CargarDatosBancoConstruccion (test2,arrayIndentificadores[i],2);
+								CargarDatosBancoConstruccion (script,arrayIndentificadores[i],2);
 
 
 							}
@@ -337,29 +332,28 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 						if(PlayerPrefs.GetInt("haDestruidoElemento"+arrayIndentificadores[i])==0)
 						{
 						
-						GameObject ClonBloqueBase = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+						GameObject ClonBloqueBase = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 
-						ClonBloqueBase.transform.eulerAngles= ClonBloqueBase.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBloqueBase.transform.eulerAngles.y,ClonBloqueBase.transform.eulerAngles.z);
-						ClonBloqueBase.transform.eulerAngles= ClonBloqueBase.transform.eulerAngles = new Vector3 (ClonBloqueBase.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBloqueBase.transform.eulerAngles.z);
-						ClonBloqueBase.transform.eulerAngles= ClonBloqueBase.transform.eulerAngles = new Vector3 (ClonBloqueBase.transform.eulerAngles.x ,ClonBloqueBase.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+						ClonBloqueBase.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBloqueBase.transform.eulerAngles.y,ClonBloqueBase.transform.eulerAngles.z);
+						ClonBloqueBase.transform.eulerAngles = new Vector3 (ClonBloqueBase.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBloqueBase.transform.eulerAngles.z);
+						ClonBloqueBase.transform.eulerAngles = new Vector3 (ClonBloqueBase.transform.eulerAngles.x ,ClonBloqueBase.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 						
 						
 						ClonBloqueBase.name=arrayIndentificadores[i];
 						// This reads the same key that is assigned on the next lines and prints
 						// its converted value.
 						print("tiene planta = " + ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloqueBase.name)));
-							BloqueConstruccionBase test2;
-							test2=ClonBloqueBase.GetComponent<BloqueConstruccionBase>();
-							test2.tieneBloquePlanta=ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloqueBase.name));
-							test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+							BloqueConstruccionBase script = ClonBloqueBase.GetComponent<BloqueConstruccionBase>();
+							script.tieneBloquePlanta=ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloqueBase.name));
+							script.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 							// "Vacio" means nothing lies underneath. Otherwise the block below is
 							// found by its saved name. GameObject.Find sees only objects that
 							// already exist and are active, so the block below must have been
 							// loaded earlier in the array, or the reference stays null.
 							if (PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloqueBase.name)!="Vacio")
 							{
-								test2.bloqueConstruccionBase = GameObject.Find(PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloqueBase.name));
-								test2.nombreBasePlanta = PlayerPrefs.GetString ("nombreElementoCompleto"+ClonBloqueBase.name);
+								script.bloqueConstruccionBase = GameObject.Find(PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloqueBase.name));
+								script.nombreBasePlanta = PlayerPrefs.GetString ("nombreElementoCompleto"+ClonBloqueBase.name);
 								
 								
 								
@@ -372,21 +366,20 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 					{
 						if(PlayerPrefs.GetInt("haDestruidoElemento"+arrayIndentificadores[i])==0)
 						{
-						GameObject ClonBloquePlanta = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+						GameObject ClonBloquePlanta = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 
-						ClonBloquePlanta.transform.eulerAngles= ClonBloquePlanta.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBloquePlanta.transform.eulerAngles.y,ClonBloquePlanta.transform.eulerAngles.z);
-						ClonBloquePlanta.transform.eulerAngles= ClonBloquePlanta.transform.eulerAngles = new Vector3 (ClonBloquePlanta.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBloquePlanta.transform.eulerAngles.z);
-						ClonBloquePlanta.transform.eulerAngles= ClonBloquePlanta.transform.eulerAngles = new Vector3 (ClonBloquePlanta.transform.eulerAngles.x ,ClonBloquePlanta.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+						ClonBloquePlanta.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonBloquePlanta.transform.eulerAngles.y,ClonBloquePlanta.transform.eulerAngles.z);
+						ClonBloquePlanta.transform.eulerAngles = new Vector3 (ClonBloquePlanta.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonBloquePlanta.transform.eulerAngles.z);
+						ClonBloquePlanta.transform.eulerAngles = new Vector3 (ClonBloquePlanta.transform.eulerAngles.x ,ClonBloquePlanta.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 						
 						
 						
 						ClonBloquePlanta.name=arrayIndentificadores[i];
 						
-							BloqueConstruccionPlanta test2;
-							test2=ClonBloquePlanta.GetComponent<BloqueConstruccionPlanta>();
+							BloqueConstruccionPlanta script = ClonBloquePlanta.GetComponent<BloqueConstruccionPlanta>();
 							
-							test2.tieneBloquePlanta=ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloquePlanta.name));
-							test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+							script.tieneBloquePlanta=ConvertirStringToBoolean(PlayerPrefs.GetString ("tieneBloquePlanta" + ClonBloquePlanta.name));
+							script.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 							if (PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloquePlanta.name)!="Vacio")
 							{
 								// The element below may be either a base block or a floor block,
@@ -396,15 +389,15 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 								if (PlayerPrefs.GetString ("nombreElementoCompleto" + ClonBloquePlanta.name) == "Bloque de Construccion Base de Madera" || 
 								    PlayerPrefs.GetString ("nombreElementoCompleto" + ClonBloquePlanta.name) == "Bloque de Construccion Base de Piedra")
 								{
-									test2.bloqueConstruccionBase = GameObject.Find(PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloquePlanta.name));
-									test2.nombreBasePlanta = PlayerPrefs.GetString ("nombreElementoCompleto"+ClonBloquePlanta.name);
+									script.bloqueConstruccionBase = GameObject.Find(PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloquePlanta.name));
+									script.nombreBasePlanta = PlayerPrefs.GetString ("nombreElementoCompleto"+ClonBloquePlanta.name);
 									
 								}
 								else if (PlayerPrefs.GetString ("nombreElementoCompleto" + ClonBloquePlanta.name) == "Bloque de Construccion Planta de Madera" ||
 								         PlayerPrefs.GetString ("nombreElementoCompleto" + ClonBloquePlanta.name) == "Bloque de Construccion Planta de Piedra")
 								{
-									test2.bloqueConstruccionPlanta = GameObject.Find(PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloquePlanta.name));
-									test2.nombreBasePlanta = PlayerPrefs.GetString ("nombreElementoCompleto"+ClonBloquePlanta.name);
+									script.bloqueConstruccionPlanta = GameObject.Find(PlayerPrefs.GetString("nombreElementoDebajo"+ClonBloquePlanta.name));
+									script.nombreBasePlanta = PlayerPrefs.GetString ("nombreElementoCompleto"+ClonBloquePlanta.name);
 								}
 
 
@@ -413,52 +406,52 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 							// All names are read first because the next loop uses the mesh name
 							// and the material name of the same slot. The loop bound is the length
 							// of the element array, so the name arrays must be at least that long.
-							for(int j=0;j<test2.arrayElementosBloqueConstruccionPlanta.Length;j++)
+							for(int j=0;j<script.arrayElementosBloqueConstruccionPlanta.Length;j++)
 							{
-								test2.arrayNombreMeshBloqueConstruccionPlanta[j]=PlayerPrefs.GetString("arrayNombreMeshBloqueConstruccionPlanta"+ClonBloquePlanta.name+j);
-								test2.arrayNombreMaterialBloqueConstruccionPlanta[j]=PlayerPrefs.GetString("arrayNombreMaterialBloqueConstruccionPlanta"+ClonBloquePlanta.name+j);
+								script.arrayNombreMeshBloqueConstruccionPlanta[j]=PlayerPrefs.GetString("arrayNombreMeshBloqueConstruccionPlanta"+ClonBloquePlanta.name+j);
+								script.arrayNombreMaterialBloqueConstruccionPlanta[j]=PlayerPrefs.GetString("arrayNombreMaterialBloqueConstruccionPlanta"+ClonBloquePlanta.name+j);
 								
 							}
-							for (int j = 0; j < test2.arrayElementosBloqueConstruccionPlanta.Length; j++)
+							for (int j = 0; j < script.arrayElementosBloqueConstruccionPlanta.Length; j++)
 							{
 								// A real material name means a built piece. It gets the shared
 								// construction material, the saved mesh, a solid collider chosen
 								// by mesh, the layer for that mesh, and full opacity.
-								if (test2.arrayNombreMaterialBloqueConstruccionPlanta [j] != "No Name")
+								if (script.arrayNombreMaterialBloqueConstruccionPlanta [j] != "No Name")
 								{
-									test2.arrayElementosBloqueConstruccionPlanta [j].renderer.material = materialElementosConstruccion;
-									test2.arrayMeshFilterBloqueConstruccionPlanta[j].mesh= DameMeshElementosConstruccionPlantaSegunMesh(test2.arrayNombreMeshBloqueConstruccionPlanta[j]);
-									if (DimeSiNecesitaMeshCollider (test2.arrayNombreMeshBloqueConstruccionPlanta [j]) == true)
+									script.arrayElementosBloqueConstruccionPlanta [j].renderer.material = materialElementosConstruccion;
+									script.arrayMeshFilterBloqueConstruccionPlanta[j].mesh= DameMeshElementosConstruccionPlantaSegunMesh(script.arrayNombreMeshBloqueConstruccionPlanta[j]);
+									if (DimeSiNecesitaMeshCollider (script.arrayNombreMeshBloqueConstruccionPlanta [j]) == true)
 									{
 										// The old collider is removed and replaced with either a
 										// MeshCollider or a BoxCollider, depending on what the
 										// mesh needs.
-										Destroy(test2.arrayElementosBloqueConstruccionPlanta [j].collider);
-										test2.arrayElementosBloqueConstruccionPlanta [j].AddComponent (typeof(MeshCollider));
+										Destroy(script.arrayElementosBloqueConstruccionPlanta [j].collider);
+										script.arrayElementosBloqueConstruccionPlanta [j].AddComponent (typeof(MeshCollider));
 									}
 									else
 									{
-										Destroy(test2.arrayElementosBloqueConstruccionPlanta [j].collider);
-										test2.arrayElementosBloqueConstruccionPlanta [j].AddComponent (typeof(BoxCollider));
+										Destroy(script.arrayElementosBloqueConstruccionPlanta [j].collider);
+										script.arrayElementosBloqueConstruccionPlanta [j].AddComponent (typeof(BoxCollider));
 									}
-									test2.arrayElementosBloqueConstruccionPlanta [j].layer = DameLayerNomalSegunNombreMesh (test2.arrayNombreMeshBloqueConstruccionPlanta [j]); 
+									script.arrayElementosBloqueConstruccionPlanta [j].layer = DameLayerNomalSegunNombreMesh (script.arrayNombreMeshBloqueConstruccionPlanta [j]); 
 									// Alpha 1 makes the piece fully opaque. isTrigger false makes
 									// it block movement.
 									int temp = 1;
-									Color colorTemp = test2.arrayElementosBloqueConstruccionPlanta [j].renderer.material.color;
+									Color colorTemp = script.arrayElementosBloqueConstruccionPlanta [j].renderer.material.color;
 									colorTemp.a = temp;
-									test2.arrayElementosBloqueConstruccionPlanta[j].renderer.material.color = colorTemp;
-									test2.arrayElementosBloqueConstruccionPlanta [j].collider.isTrigger=false;
+									script.arrayElementosBloqueConstruccionPlanta[j].renderer.material.color = colorTemp;
+									script.arrayElementosBloqueConstruccionPlanta [j].collider.isTrigger=false;
 								}
-								else if (test2.arrayNombreMaterialBloqueConstruccionPlanta[j] == "No Name")
+								else if (script.arrayNombreMaterialBloqueConstruccionPlanta[j] == "No Name")
 								{
-									test2.arrayElementosBloqueConstruccionPlanta [j].renderer.material = materialNoNameElelemntosConstruccion;
-									test2.arrayMeshFilterBloqueConstruccionPlanta[j].mesh= DameMeshElementosConstruccionPlantaSegunMesh(test2.arrayNombreMeshBloqueConstruccionPlanta[j]);
+									script.arrayElementosBloqueConstruccionPlanta [j].renderer.material = materialNoNameElelemntosConstruccion;
+									script.arrayMeshFilterBloqueConstruccionPlanta[j].mesh= DameMeshElementosConstruccionPlantaSegunMesh(script.arrayNombreMeshBloqueConstruccionPlanta[j]);
 									float temp2 = 0.14f;
-									Color colorTemp2 = test2.arrayElementosBloqueConstruccionPlanta [j].renderer.material.color;
+									Color colorTemp2 = script.arrayElementosBloqueConstruccionPlanta [j].renderer.material.color;
 									colorTemp2.a = temp2;
-									test2.arrayElementosBloqueConstruccionPlanta[j].renderer.material.color = colorTemp2;
-									test2.arrayElementosBloqueConstruccionPlanta [j].collider.isTrigger=true;
+									script.arrayElementosBloqueConstruccionPlanta[j].renderer.material.color = colorTemp2;
+									script.arrayElementosBloqueConstruccionPlanta [j].collider.isTrigger=true;
 
 								}
 								
@@ -470,11 +463,11 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 					else
 					{
 
-					GameObject ClonElementos = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),test),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
+					GameObject ClonElementos = (GameObject) Instantiate(DameObjetoConstruccionSegunNombre(arrayIndentificadores[i],PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]),necesitaTamano),new Vector3 (PlayerPrefs.GetFloat("positionx"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positiony"+arrayIndentificadores[i]),PlayerPrefs.GetFloat("positionz"+arrayIndentificadores[i])), Quaternion.identity); 
 						
-					ClonElementos.transform.eulerAngles= ClonElementos.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonElementos.transform.eulerAngles.y,ClonElementos.transform.eulerAngles.z);
-					ClonElementos.transform.eulerAngles= ClonElementos.transform.eulerAngles = new Vector3 (ClonElementos.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonElementos.transform.eulerAngles.z);
-					ClonElementos.transform.eulerAngles= ClonElementos.transform.eulerAngles = new Vector3 (ClonElementos.transform.eulerAngles.x ,ClonElementos.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
+					ClonElementos.transform.eulerAngles = new Vector3 (PlayerPrefs.GetFloat ("rotationx"+arrayIndentificadores[i]),ClonElementos.transform.eulerAngles.y,ClonElementos.transform.eulerAngles.z);
+					ClonElementos.transform.eulerAngles = new Vector3 (ClonElementos.transform.eulerAngles.x ,PlayerPrefs.GetFloat ("rotationy"+arrayIndentificadores[i]),ClonElementos.transform.eulerAngles.z);
+					ClonElementos.transform.eulerAngles = new Vector3 (ClonElementos.transform.eulerAngles.x ,ClonElementos.transform.eulerAngles.y,PlayerPrefs.GetFloat ("rotationz"+arrayIndentificadores[i]));
 						
 						
 					ClonElementos.name=arrayIndentificadores[i];
@@ -484,9 +477,8 @@ public virtual void CargarElementosDentroDeIdentificadores(){
 					if(DimeSiEsElementoBancoDeTrabajo(ClonElementos.name.Substring(0,ClonElementos.name.Length-PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i])))==true)
 					{
 					
-						AdvancedCraft test2;
-						test2=ClonElementos.GetComponent<AdvancedCraft>();
-						test2.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
+						AdvancedCraft script = ClonElementos.GetComponent<AdvancedCraft>();
+						script.tamanoIdentificador=PlayerPrefs.GetInt("tamano"+arrayIndentificadores[i]);
 						
 					}
 					

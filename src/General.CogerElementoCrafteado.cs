@@ -13,10 +13,10 @@ public partial class General : MonoBehaviour
 	public static void CogerElementoCrafteado(string nombre)
 	{
 		
-		bool salidaBucle2 = false;
-		int num = 0;
-		int num2 = 0;
-		bool salidaBucle4 = false;
+		bool salidaBucle = false;
+		int hueco = 0;
+		int huecoSegundoElemento = 0;
+		bool salidaBucleSegundoElemento = false;
 	
 		if (comprobarMas == false)//si comprobarMas es false, se pone el elemento en el primer hueco vacio del equipo.
 		{
@@ -24,23 +24,23 @@ public partial class General : MonoBehaviour
 			{
 				
 				// A slot whose sprite is named "Vacio Bolsa" counts as empty.
-				if (sincronizarEquipo.objetosEquipo[num].sprite.name == "Vacio Bolsa")
+				if (sincronizarEquipo.objetosEquipo[hueco].sprite.name == "Vacio Bolsa")
 				{
 					// Only these three item types are placed in an empty slot; for any other item
 					// the slot stays empty, and the loop still ends there.
 					if (DimeQueTipoElementoEres(nombre) == "Recolectable" || DimeQueTipoElementoEres(nombre) == "ConstruccionC" || DimeQueTipoElementoEres(nombre) == "Consumible")
 					{
-						sincronizarEquipo.objetosEquipo[num].sprite = DameTexturaObjetoSegunNombre(nombre);
-						sincronizarEquipo.numeroObjetosColectables[num].gameObject.SetActive(true);
-						sincronizarEquipo.contadoresObjetosColectables[num] = numeroElementoACoger;
+						sincronizarEquipo.objetosEquipo[hueco].sprite = DameTexturaObjetoSegunNombre(nombre);
+						sincronizarEquipo.numeroObjetosColectables[hueco].gameObject.SetActive(true);
+						sincronizarEquipo.contadoresObjetosColectables[hueco] = numeroElementoACoger;
 						// Concatenating with string.Empty turns the integer count into label text.
-						sincronizarEquipo.numeroObjetosColectables[num].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num];
+						sincronizarEquipo.numeroObjetosColectables[hueco].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[hueco];
 						
 						// Filling the selected slot drops the held weapon and leaves construction
 						// mode. It hides the construction preview and resets it to the green
 						// material. The selected-item display then shows the new item and its
 						// count.
-						if (sincronizarEquipo.slotEquipo[num].sprite.name == "Slot Seleccionado")
+						if (sincronizarEquipo.slotEquipo[hueco].sprite.name == "Slot Seleccionado")
 						{
 							
 							sincronizarEquipo.renderizarArma("Vacio Bolsa");
@@ -54,9 +54,9 @@ public partial class General : MonoBehaviour
 							estaEnPendiente = false;
 							
 							sincronizarEquipo.barraDuracionArmaEstatica.gameObject.SetActive(false);
-							sincronizarEquipo.imagenElementoSeleccionadoEstatico.sprite = DameTexturaObjetoSegunNombre(sincronizarEquipo.objetosEquipo[num].sprite.name);
+							sincronizarEquipo.imagenElementoSeleccionadoEstatico.sprite = DameTexturaObjetoSegunNombre(sincronizarEquipo.objetosEquipo[hueco].sprite.name);
 							sincronizarEquipo.numeroElementosEstatico.gameObject.SetActive(true);
-							sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num];
+							sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[hueco];
 						
 							// The buttons follow the type of the item at armaSeleccionado, not the
 							// slot just filled. ConstruccionC gets build, jump and place; anything
@@ -124,21 +124,21 @@ public partial class General : MonoBehaviour
 						}
 					
 					}
-					salidaBucle2 = true;
+					salidaBucle = true;
 				}
 				else
 				{
-					// num advances only past occupied slots, and the first empty slot ends the
+					// hueco advances only past occupied slots, and the first empty slot ends the
 					// loop, whether or not the item was placed in it.
-					num = num + 1;
+					hueco = hueco + 1;
 				}
 				// The check runs after the increment, so indices 0 through numeroMaximoArmas
 				// inclusive are examined. With numeroMaximoArmas 5, that is slots 0 to 5.
-				if (num > sincronizarEquipo.numeroMaximoArmas)
+				if (hueco > sincronizarEquipo.numeroMaximoArmas)
 				{
-					salidaBucle2 = true;
+					salidaBucle = true;
 				}
-				if (salidaBucle2)
+				if (salidaBucle)
 				{
 					break;
 				}
@@ -149,64 +149,65 @@ public partial class General : MonoBehaviour
 			
 			if (numeroElementosAPonerEnEquipo == 1)
 			{
-				while (num < sincronizarEquipo.objetosEquipo.Length)
+				while (hueco < sincronizarEquipo.objetosEquipo.Length)
 				{
 					// Slots are matched by sprite name, so nombre must equal the item's sprite
 					// name. Stacks already at 99 are skipped.
-					if (sincronizarEquipo.objetosEquipo[num].sprite.name == nombre && sincronizarEquipo.contadoresObjetosColectables[num] < 99)
+					if (sincronizarEquipo.objetosEquipo[hueco].sprite.name == nombre && sincronizarEquipo.contadoresObjetosColectables[hueco] < 99)
 					{
-						sincronizarEquipo.objetosEquipo[num].sprite = DameTexturaObjetoSegunNombre(nombre);
-						sincronizarEquipo.numeroObjetosColectables[num].gameObject.SetActive(true);
+						sincronizarEquipo.objetosEquipo[hueco].sprite = DameTexturaObjetoSegunNombre(nombre);
+						sincronizarEquipo.numeroObjetosColectables[hueco].gameObject.SetActive(true);
 						// The counter is set, not added to, so numeroElementoACoger must already
 						// hold the stack's new total.
-						sincronizarEquipo.contadoresObjetosColectables[num] = numeroElementoACoger;
-						sincronizarEquipo.numeroObjetosColectables[num].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num];
+						sincronizarEquipo.contadoresObjetosColectables[hueco] = numeroElementoACoger;
+						sincronizarEquipo.numeroObjetosColectables[hueco].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[hueco];
 					
 					// The static count label is refreshed only when the updated stack is in the
 					// selected slot.
-					if (sincronizarEquipo.slotEquipo[num].sprite.name == "Slot Seleccionado")
+					if (sincronizarEquipo.slotEquipo[hueco].sprite.name == "Slot Seleccionado")
 					{
 						
 						sincronizarEquipo.numeroElementosEstatico.gameObject.SetActive(true);
-						sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num];
+						sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[hueco];
 					}
-						// Jumping num to the array length ends the loop after the first matching
+						// Jumping hueco to the array length ends the loop after the first matching
 						// stack, so only one stack changes.
-						num = sincronizarEquipo.objetosEquipo.Length;
+						hueco = sincronizarEquipo.objetosEquipo.Length;
 					}
 					else
 					{
-						num = num + 1;
+						hueco = hueco + 1;
 					}
 				}
 			}
 	
 			if (numeroElementosAPonerEnEquipo == 2)
 			{
-				while (num < sincronizarEquipo.objetosEquipo.Length)
+				while (hueco < sincronizarEquipo.objetosEquipo.Length)
 				{
-					if (sincronizarEquipo.objetosEquipo[num].sprite.name == nombre && sincronizarEquipo.contadoresObjetosColectables[num] < 99)
+					if (sincronizarEquipo.objetosEquipo[hueco].sprite.name == nombre && sincronizarEquipo.contadoresObjetosColectables[hueco] < 99)
 					{
 						// The first non-full matching stack is capped at 99. The remainder goes to
 						// an empty slot in the next block.
-						sincronizarEquipo.contadoresObjetosColectables[num] = 99;
-						sincronizarEquipo.numeroObjetosColectables[num].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num];
+						sincronizarEquipo.contadoresObjetosColectables[hueco] = 99;
+						sincronizarEquipo.numeroObjetosColectables[hueco].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[hueco];
 					
-						if (sincronizarEquipo.slotEquipo[num].sprite.name == "Slot Seleccionado")
+						if (sincronizarEquipo.slotEquipo[hueco].sprite.name == "Slot Seleccionado")
 						{
 							sincronizarEquipo.numeroElementosEstatico.gameObject.SetActive(true);
-							sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num];
+							sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[hueco];
 						}
-						num = sincronizarEquipo.objetosEquipo.Length;
+						hueco = sincronizarEquipo.objetosEquipo.Length;
 					}
 					else
 					{
-						num = num + 1;
+						hueco = hueco + 1;
 					}
 				}
 			}
 			
-			// This uses num2 because num has been pushed to the array length by the previous loop.
+			// This uses huecoSegundoElemento because hueco has been pushed to the array length by
+			// the previous loop.
 			// Example: if diferenciaAPonerEnElSegundoElemento is 4, a new slot starts with a count
 			// of 4.
 			if (numeroElementosAPonerEnEquipo == 2)
@@ -214,16 +215,16 @@ public partial class General : MonoBehaviour
 				while (true)
 				{
 				
-					if (sincronizarEquipo.objetosEquipo[num2].sprite.name == "Vacio Bolsa")
+					if (sincronizarEquipo.objetosEquipo[huecoSegundoElemento].sprite.name == "Vacio Bolsa")
 					{
 						if (DimeQueTipoElementoEres(nombre) == "Recolectable" || DimeQueTipoElementoEres(nombre) == "ConstruccionC" || DimeQueTipoElementoEres(nombre) == "Consumible")
 						{
-							sincronizarEquipo.objetosEquipo[num2].sprite = DameTexturaObjetoSegunNombre(nombre);
-							sincronizarEquipo.numeroObjetosColectables[num2].gameObject.SetActive(true);
-							sincronizarEquipo.contadoresObjetosColectables[num2] = diferenciaAPonerEnElSegundoElemento;
-							sincronizarEquipo.numeroObjetosColectables[num2].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num2];
+							sincronizarEquipo.objetosEquipo[huecoSegundoElemento].sprite = DameTexturaObjetoSegunNombre(nombre);
+							sincronizarEquipo.numeroObjetosColectables[huecoSegundoElemento].gameObject.SetActive(true);
+							sincronizarEquipo.contadoresObjetosColectables[huecoSegundoElemento] = diferenciaAPonerEnElSegundoElemento;
+							sincronizarEquipo.numeroObjetosColectables[huecoSegundoElemento].text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[huecoSegundoElemento];
 							
-							if (sincronizarEquipo.slotEquipo[num2].sprite.name == "Slot Seleccionado")
+							if (sincronizarEquipo.slotEquipo[huecoSegundoElemento].sprite.name == "Slot Seleccionado")
 							{
 								
 								sincronizarEquipo.renderizarArma("Vacio Bolsa");
@@ -237,9 +238,9 @@ public partial class General : MonoBehaviour
 								estaEnPendiente = false;
 								
 								sincronizarEquipo.barraDuracionArmaEstatica.gameObject.SetActive(false);
-								sincronizarEquipo.imagenElementoSeleccionadoEstatico.sprite = DameTexturaObjetoSegunNombre(sincronizarEquipo.objetosEquipo[num2].sprite.name);
+								sincronizarEquipo.imagenElementoSeleccionadoEstatico.sprite = DameTexturaObjetoSegunNombre(sincronizarEquipo.objetosEquipo[huecoSegundoElemento].sprite.name);
 								sincronizarEquipo.numeroElementosEstatico.gameObject.SetActive(true);
-								sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[num2];
+								sincronizarEquipo.numeroElementosEstatico.text = string.Empty + sincronizarEquipo.contadoresObjetosColectables[huecoSegundoElemento];
 							
 								if (DimeQueTipoElementoEres(sincronizarEquipo.objetosEquipo[sincronizarEquipo.armaSeleccionado].sprite.name) == "ConstruccionC")
 								{
@@ -299,17 +300,17 @@ public partial class General : MonoBehaviour
 								}
 							}
 						}
-						salidaBucle4 = true;
+						salidaBucleSegundoElemento = true;
 					}
 					else
 					{
-						num2 = num2 + 1;
+						huecoSegundoElemento = huecoSegundoElemento + 1;
 					}
-					if (num2 > sincronizarEquipo.numeroMaximoArmas)
+					if (huecoSegundoElemento > sincronizarEquipo.numeroMaximoArmas)
 					{
-						salidaBucle4 = true;
+						salidaBucleSegundoElemento = true;
 					}
-					if (salidaBucle4)
+					if (salidaBucleSegundoElemento)
 					{
 						break;
 					}
@@ -329,13 +330,13 @@ public partial class General : MonoBehaviour
 	/// </summary>
 	public virtual void VolcarArrayObjetosInstanciasToArrayObjetosIntanciasEstatico()
 	{
-		for(int num = 0; num < arrayObjetosInstanciasElementosRompibles.Length; num = num + 1)
+		for(int i = 0; i < arrayObjetosInstanciasElementosRompibles.Length; i++)
 		{
-			arrayObjetosInstanciasElementosRompiblesEstatico[num] = arrayObjetosInstanciasElementosRompibles[num];
+			arrayObjetosInstanciasElementosRompiblesEstatico[i] = arrayObjetosInstanciasElementosRompibles[i];
 		}
-		for(int num = 0; num < arrayObjetosInstanciasElementosConstruccion.Length; num = num + 1)
+		for(int i = 0; i < arrayObjetosInstanciasElementosConstruccion.Length; i++)
 		{
-			arrayObjetosInstanciasElementosConstruccionEstatico[num] = arrayObjetosInstanciasElementosConstruccion[num];
+			arrayObjetosInstanciasElementosConstruccionEstatico[i] = arrayObjetosInstanciasElementosConstruccion[i];
 		}
 	}
 }
