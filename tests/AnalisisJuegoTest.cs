@@ -8,7 +8,7 @@ using Xunit;
 
 public class AnalisisJuegoTest
 {
-	// Job 14 and issue 5: the ratings chosen with the buttons, then sent, land in the stand-in server's file.
+	// Post-game rating: the ratings chosen with the buttons, then sent, land in the stand-in server's file.
 	[Fact]
 	public void ValoracionElegidaConLosBotonesLlegaAlFicheroDelServidor()
 	{

@@ -31,7 +31,7 @@ public class TablasTest
 			+ (Motor.Buscar("Numero Objetos " + i).activeSelf ? " " + Preparar.Script<Text>("Numero Objetos " + i).text : "")).ToArray();
 	}
 
-	// Job 16.
+	// Crafting.
 	[Fact]
 	public void RecetaNivelTiempoYCogerLoFabricado()
 	{
@@ -41,7 +41,7 @@ public class TablasTest
 		Assert.Equal(new[] { "8 Madera 4 Piedra 4 Fibra", "8 Wood 4 Stone 4 Fiber", "8 Bois 4 Pierre 4 Fibre" },
 			new[] { 0, 1, 2 }.Select(idioma => General.DimeIngredientesNecesarios("Hacha de Piedra", idioma)));
 		Assert.Equal(3, Craft.nivelConocimientoElemento);
-		// Issue 12, finds 4 and 10: the shown recipe is the one crafting takes.
+		// The shown recipe is the one crafting takes.
 		foreach (string nombre in new[] { "Martillo de Metal", "Almacen Mediano" })
 		{
 			General.AsignarMateriales(nombre);
@@ -62,7 +62,7 @@ public class TablasTest
 		Visto("imagen de Elemento Seleccionado: Clavo");
 	}
 
-	// Job 17.
+	// Game tables.
 	[Fact]
 	public void TablasDelJuego()
 	{
@@ -88,7 +88,7 @@ public class TablasTest
 		Assert.Equal(new[] { 10, 20, 5 }, new[] { AtributosPersonaje.vidaMecanico, AtributosPersonaje.fuerzaMecanico, AtributosPersonaje.agilidadMecanico });
 	}
 
-	// Job 16: the first empty slot, a stack filled to 99 and the rest in a new slot, a full inventory.
+	// Taking what was crafted: the first empty slot, a stack filled to 99 and the rest in a new slot, a full inventory.
 	[Fact]
 	public void CogerLoFabricadoLlenaHuecosYMontonesDe99()
 	{
@@ -102,14 +102,14 @@ public class TablasTest
 		foreach (string material in new[] { "Carbon", "Metal", "Oro", "Tierra", "Arena" }) Assert.True(Tomar(material, 1));
 		Assert.False(Tomar("Piedra", 95));
 		Assert.Equal(new[] { "Piedra 99", "Madera 99", "Piedra 6", "Carbon 1", "Metal 1" }, Equipo().Take(5));
-		// Issue 8, item 3: a refused check does not spoil the next one, once a slot is freed.
+		// A refused check does not spoil the next one, once a slot is freed.
 		Preparar.Ordenes("enviar \"Botones Barra Vida\" ArrastrarParaEliminar \"Objeto Equipo 7\"", "enviar \"Menu Eliminar Elemento\" PulsaEnBotonConfirmar");
 		Assert.True(Tomar("Fibra", 3));
 		Assert.Equal("Fibra 3", Equipo()[7]);
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 16 and issue 8, item 2: an item that no slot takes (a weapon) leaves the empty slot empty, and the call returns.
+	// Taking what was crafted: an item that no slot takes (a weapon) leaves the empty slot empty, and the call returns.
 	[Fact]
 	public void ArmaFabricadaNoSeQuedaEnElBucleDelHuecoVacio()
 	{
@@ -118,13 +118,13 @@ public class TablasTest
 		Assert.True(System.Threading.Tasks.Task.Run(() => Tomar("Hacha de Piedra", 1)).Wait(5000));
 		Assert.True(Tomar("Piedra", 2));
 		Assert.Equal(new[] { "Piedra 2", "Vacio Bolsa" }, Equipo().Take(2));
-		// Issue 12, find 9: the same when a batch overflows a weapon already held into the empty slot.
+		// The same when a batch overflows a weapon already held into the empty slot.
 		sincronizarEquipo.objetosEquipo[1].sprite = General.DameTexturaObjetoSegunNombre("Hacha de Piedra");
 		Assert.True(System.Threading.Tasks.Task.Run(() => Tomar("Hacha de Piedra", 100)).Wait(5000));
 		Assert.Equal("Vacio Bolsa", Equipo()[2]);
 	}
 
-	// Job 16: each language and batch size, and the calls' empty answers.
+	// Crafting recipes: each language and batch size, and the calls' empty answers.
 	[Fact]
 	public void RecetasPorIdiomaYPorTanda()
 	{
@@ -143,7 +143,7 @@ public class TablasTest
 		Assert.Equal(new[] { 4, 0 }, new[] { General.DameTiempoSegunNombreElementoSegunElementosAFabricar("Tejado de Piedra", 4), General.DameTiempoSegunNombreElemento("Tejado de Piedra") });
 	}
 
-	// Job 16: the craft timers. Each slot's timer counts on its own; a saved time comes back only under its flag.
+	// The craft timers. Each slot's timer counts on its own; a saved time comes back only under its flag.
 	[Fact]
 	public void TemporizadoresDeCrafteoCuentanCadaUnoLoSuyo()
 	{
@@ -167,7 +167,7 @@ public class TablasTest
 		Assert.InRange(construccion0[19], 1.9f, 2.1f);
 	}
 
-	// Job 17: the tool that suits a breakable takes health from it.
+	// Game tables: the tool that suits a breakable takes health from it.
 	[Fact]
 	public void HerramientaAdecuadaParaUnRompibleLeQuitaVida()
 	{

@@ -22,7 +22,7 @@ public class TrabajosIntroGuardadoTest
 		return General.arrayIndentificadoresElementosRompibles.Take(General.contadorIndentificadoresElementosRompibles).ToArray();
 	}
 
-	// Job 1 and the saved language (issue 3, item 5).
+	// The intro, in the saved language.
 	[Fact]
 	public void IntroEnElIdiomaGuardadoYDespuesElMenu()
 	{
@@ -40,7 +40,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 2.
+	// The start menu.
 	[Fact]
 	public void MenuIgnoraLosToquesAlPrincipioYDespuesEntraEnLaIsla()
 	{
@@ -60,7 +60,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 3: on a saved game, in French.
+	// The loading screen: on a saved game, in French.
 	[Fact]
 	public void PantallaDeCargaConsejosEnElIdiomaYAlCerrarSeLevantaElJugador()
 	{
@@ -87,7 +87,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 4.
+	// Autosave and loading notices.
 	[Fact]
 	public void AvisosEnElIdiomaYProximamenteDesdeElTutorial()
 	{
@@ -103,7 +103,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 5, and the save flag reaching Lluvia, Entorno and the breakable elements (issue 3, item 1).
+	// The save, and the save flag reaching Lluvia, Entorno and the breakable elements.
 	[Fact]
 	public void BotonGuardarDelMenuDePausaGuardaLaPartidaYMuestraElAviso()
 	{
@@ -135,7 +135,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 6: a save the user wrote into the PlayerPrefs file, loaded by itself when the island opens.
+	// The load: a save the user wrote into the PlayerPrefs file, loaded by itself when the island opens.
 	[Fact]
 	public void PartidaGuardadaSeCargaSolaAlAbrirLaIsla()
 	{
@@ -176,7 +176,7 @@ public class TrabajosIntroGuardadoTest
 		Visto("mostrado Lluvia Isla");
 		Visto("imagen de Objeto Equipo 0: Piedra");
 		Visto("texto de Numero Objetos 0: 12");
-		// Issue 8, item 1: each slot shows its counter or its weapon bar by the item's type; an empty slot neither.
+		// Each slot shows its counter or its weapon bar by the item's type; an empty slot neither.
 		Visto("mostrado Numero Objetos 0");
 		Visto("mostrado Vida Arma 1");
 		NoVisto("mostrado Numero Objetos 1");
@@ -198,7 +198,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 7, and D clearing every key so a restart loads nothing.
+	// D clearing every key so a restart loads nothing.
 	[Fact]
 	public void MMuestraLosIdentificadoresYDBorraLaPartida()
 	{
@@ -222,7 +222,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 8 in one session: I places and registers, G saves a placed one again, the scene's breakables copy once.
+	// Placed and breakable elements in one session: I places and registers, G saves a placed one again, the scene's breakables copy once.
 	[Fact]
 	public void TeclaIColocaYRegistraYLosRompiblesDeLaEscenaSeCopianUnaVez()
 	{
@@ -254,7 +254,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Issue 3: a breakable's health, a dropped material and a placed piece's rotation, back after a save and a restart.
+	// A breakable's health, a dropped material and a placed piece's rotation, back after a save and a restart.
 	[Fact]
 	public void RompibleMaterialSoltadoYGiroVuelvenTrasGuardarYReiniciar()
 	{
@@ -285,7 +285,7 @@ public class TrabajosIntroGuardadoTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Issue 3, item 10.
+	// A craft time saved under slot 2 of the weapons bench comes back.
 	[Fact]
 	public void TiempoDeCrafteoDelHueco2DeArmasVuelve()
 	{

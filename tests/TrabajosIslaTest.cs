@@ -6,7 +6,7 @@ using static Preparar;
 
 /// <summary>
 /// Jobs 9-15 of JOBS.md (zombies, rain, animals, footsteps, delete dialog, menus) on the scenes the start
-/// builds, with issue 3's cave zones, animal sight, stealth and delete dialog, and the rules they rest on.
+/// builds, with the cave zones, animal sight, stealth and delete dialog, and the rules they rest on.
 /// The island's day lasts 240 s: a game hour is 10 s, night is its second half.
 /// </summary>
 public class TrabajosIslaTest
@@ -35,7 +35,7 @@ public class TrabajosIslaTest
 		Assert.True(Lluvia.estaLloviendo);
 	}
 
-	// Job 9, with no zombie by day.
+	// Zombies, with none by day.
 	[Fact]
 	public void ZombieSaleDeNocheJuntoAlJugadorYNoDeDia()
 	{
@@ -50,7 +50,7 @@ public class TrabajosIslaTest
 		Assert.InRange(zombie.z, -4f, 1f);
 	}
 
-	// Job 10.
+	// Rain.
 	[Fact]
 	public void LluviaNublaLlueveConTormentaYEscampa()
 	{
@@ -68,7 +68,7 @@ public class TrabajosIslaTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 11.
+	// Animals.
 	[Fact]
 	public void GolpeEnElBalanceoQuitaVidaSegunArmaYLaMuerteDaExperienciaYCarne()
 	{
@@ -92,7 +92,7 @@ public class TrabajosIslaTest
 		Assert.Equal(1, Veces("creado Muslo de Pollo(Clone) en (20.0, 1.0, 0.0)"));
 	}
 
-	// Job 11: the animal back an hour later, alive and whole.
+	// Animals: the animal back an hour later, alive and whole.
 	[Fact]
 	public void AnimalMuertoVuelveUnaHoraDespuesYPuedeMorirOtraVez()
 	{
@@ -114,7 +114,7 @@ public class TrabajosIslaTest
 		Assert.Equal(2, Veces("creado Chuleta de Cerdo(Clone) en (-20.0, 1.0, 0.0)"));
 	}
 
-	// Job 11: the pig flees only once hit.
+	// Animals: the pig flees only once hit.
 	[Fact]
 	public void CerdoNoHuyeAlOirNiVerAlJugadorHastaQueLeGolpea()
 	{
@@ -128,7 +128,7 @@ public class TrabajosIslaTest
 		Assert.True(Motor.Buscar("Cerdo").transform.position.x < -20f);
 	}
 
-	// Job 11 and issue 3, item 3: the chicken flees once it sees the player, and calms once he is out of sight.
+	// Animals: the chicken flees once it sees the player, and calms once he is out of sight.
 	[Fact]
 	public void GallinaHuyeMientrasVeAlJugador()
 	{
@@ -144,7 +144,7 @@ public class TrabajosIslaTest
 		Assert.Contains("  > animación de Gallina: Idle Gallina", Preparar.Lineas.Skip(huye));
 	}
 
-	// Job 11 and issue 3, item 4: button D switches stealth, and a sneaking player near the chicken is not heard.
+	// Animals: button D switches stealth, and a sneaking player near the chicken is not heard.
 	[Fact]
 	public void JugadorEnSigiloNoSeOyeYAlSalirDelSigiloSi()
 	{
@@ -156,7 +156,7 @@ public class TrabajosIslaTest
 		Visto("animación de Gallina: Gallina Corriendo");
 	}
 
-	// Job 12.
+	// Footsteps.
 	[Fact]
 	public void PasosSuenanMasSeguidosCuantoMasRapidoVaElJugador()
 	{
@@ -172,7 +172,7 @@ public class TrabajosIslaTest
 		Assert.Equal(0, pasos[2]);
 	}
 
-	// Job 13 and issue 3, item 6: dragged out of the inventory, cancelled, then confirmed.
+	// The delete dialog: dragged out of the inventory, cancelled, then confirmed.
 	[Fact]
 	public void ObjetoArrastradoAbreElDialogoCancelarLoDevuelveYConfirmarLoBorra()
 	{
@@ -194,7 +194,7 @@ public class TrabajosIslaTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 13 and issue 3, item 6: a weapon dragged out of a chest.
+	// The delete dialog: a weapon dragged out of a chest.
 	[Fact]
 	public void ArmaArrastradaDelBaulSeBorraAlConfirmar()
 	{
@@ -213,7 +213,7 @@ public class TrabajosIslaTest
 		Assert.Empty(Motor.Errores);
 	}
 
-	// Job 15.
+	// The weapons menu button and NoDestruir.
 	[Fact]
 	public void TemaPrincipalSigueEnLaIslaYElMenuDeArmasReiniciaElTemporizador()
 	{
@@ -227,7 +227,7 @@ public class TrabajosIslaTest
 		Assert.Equal(0, sincronizarEquipo.timer2);
 	}
 
-	// Job 10 and issue 3, item 2: a cave's zone while it rains.
+	// Rain: a cave's zone while it rains.
 	[Fact]
 	public void EnUnaCuevaSoloLlueveLaLluviaDeEsaCueva()
 	{
