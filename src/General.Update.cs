@@ -34,7 +34,7 @@ public partial class General : MonoBehaviour
 							// coordinate and that plus valorASumarPosicionInsZombie, so the zombie
 							// always lands on the positive side; with player x 10 and an offset of
 							// 5, x falls in 10 to 15.
-							UnityEngine.Object.Instantiate(zombie, new Vector3(UnityEngine.Random.Range(Jugabilidad.personaje.transform.position.x, Jugabilidad.personaje.transform.position.x + valorASumarPosicionInsZombie), Jugabilidad.personaje.transform.position.y, UnityEngine.Random.Range(Jugabilidad.personaje.transform.position.z, Jugabilidad.personaje.transform.position.z + valorASumarPosicionInsZombie)), Jugabilidad.personaje.transform.rotation);
+							Instantiate(zombie, new Vector3(UnityEngine.Random.Range(Jugabilidad.personaje.transform.position.x, Jugabilidad.personaje.transform.position.x + valorASumarPosicionInsZombie), Jugabilidad.personaje.transform.position.y, UnityEngine.Random.Range(Jugabilidad.personaje.transform.position.z, Jugabilidad.personaje.transform.position.z + valorASumarPosicionInsZombie)), Jugabilidad.personaje.transform.rotation);
 							General.primeraVezInstanciaZombie = false;
 						}
 					}
@@ -68,7 +68,7 @@ public partial class General : MonoBehaviour
 			sincronizarEquipo.GuardarElementosEquipo();
 			gestionarPartida.GuardarElementosEquipo();
 			gestionarPartida.GuardarBarrasPersonaje();
-			StartCoroutine_Auto(EsperarGuardando(2.5f));
+			StartCoroutine(EsperarGuardando(2.5f));
 			menuPausa.guardarPartida = false;
 		}
 		if (General.puederCargarElementosRompibles)
@@ -95,7 +95,7 @@ public partial class General : MonoBehaviour
 		{
 			General.estaCreandoElemento = true;
 			// Each press uses the next entry of both arrays; past the last point, I does nothing.
-			UnityEngine.Object.Instantiate(arrayObjetosInstanciasElementosRompibles[cont], trans[cont].position, trans[cont].rotation);
+			Instantiate(arrayObjetosInstanciasElementosRompibles[cont], trans[cont].position, trans[cont].rotation);
 			cont++;
 		}
 	}

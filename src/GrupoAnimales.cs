@@ -95,10 +95,10 @@ public class GrupoAnimales : MonoBehaviour
 		posicionAnimal = animal.transform.position;
 		// The first material is thrown in one direction and the second, if any, in the opposite
 		// one.
-		StartCoroutine_Auto(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal1, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal1), accionNegativa: false));
+		StartCoroutine(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal1, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal1), accionNegativa: false));
 		if (devuelveMasDeUnMaterial)
 		{
-			StartCoroutine_Auto(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal2, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal2), accionNegativa: true));
+			StartCoroutine(CoorutinaInstanciarMateriales(0.2f, nombreMaterialAnimal2, posicionAnimal, 2f, General.DameRandomNumeroDeMaterialesAnimales(nombreMaterialAnimal2), accionNegativa: true));
 		}
 		animMuerteAnimal.gameObject.renderer.material = General.DameMaterialAnimalSegunNombreMaterialAnimal(animal.name);
 		// Moves the animal back to its parent's origin so it respawns at the group position.
@@ -114,7 +114,7 @@ public class GrupoAnimales : MonoBehaviour
 		distanciaAnimalPersonaje = 10f;
 		// Respawn wait is one in-game hour.
 		tiempoEsperaReaparicionAnimal = DameSegundosSegunHoras(1f);
-		animal.SetActive(value: false);
+		animal.SetActive(false);
 	}
 
 	public virtual IEnumerator RestablecerVariablesAnimal()
@@ -130,7 +130,7 @@ public class GrupoAnimales : MonoBehaviour
 		General.entraPrimeraVezMateriales = true;
 		yield return new WaitForSeconds(s);
 		print("nombreConsumibleAnimal=" + nombreConsumibleAnimal);
-		GameObject objeto = (GameObject)UnityEngine.Object.Instantiate(General.DameMateriales(nombreConsumibleAnimal), transformAnimal + Vector3.up * 1f, Quaternion.identity);
+		GameObject objeto = (GameObject)Instantiate(General.DameMateriales(nombreConsumibleAnimal), transformAnimal + Vector3.up, Quaternion.identity);
 		if (!accionNegativa)
 		{
 			objeto.rigidbody.AddForce(new Vector3(UnityEngine.Random.Range(0f, 1f) * fuerza, 0.5f, UnityEngine.Random.Range(0f, 1f)) * fuerza, ForceMode.Impulse);
@@ -138,7 +138,7 @@ public class GrupoAnimales : MonoBehaviour
 		else
 		{
 			// Mirror of the branch above on x and z, so two drops separate instead of stacking.
-			objeto.rigidbody.AddForce(new Vector3(0f - UnityEngine.Random.Range(0f, 1f) * fuerza, 0.5f, 0f - UnityEngine.Random.Range(0f, 1f)) * fuerza, ForceMode.Impulse);
+			objeto.rigidbody.AddForce(new Vector3(-UnityEngine.Random.Range(0f, 1f) * fuerza, 0.5f, -UnityEngine.Random.Range(0f, 1f)) * fuerza, ForceMode.Impulse);
 		}
 		RecogerElementos script = objeto.GetComponent<RecogerElementos>();
 		script.numeroElementosObtenidos = numeroElementoARecoger;
@@ -194,7 +194,7 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		if (primeraVezSaleCorriendo)
 		{
-			StartCoroutine_Auto(EsperarPuedeVolverACorrer(2f));
+			StartCoroutine(EsperarPuedeVolverACorrer(2f));
 			primeraVezSaleCorriendo = false;
 		}
 		// The primeraVez pairs make each animation change fire once per transition instead of
@@ -205,7 +205,7 @@ public class GrupoAnimales : MonoBehaviour
 			{
 				// The field of view is turned off while the animal flees and turned back on when
 				// it calms.
-				campoDeVision.SetActive(value: false);
+				campoDeVision.SetActive(false);
 				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezCampoDeVisionAct = true;
 				primeraVezCampoDeVisionDesact = false;
@@ -215,7 +215,7 @@ public class GrupoAnimales : MonoBehaviour
 		{
 			if (primeraVezCampoDeVisionAct)
 			{
-				campoDeVision.SetActive(value: true);
+				campoDeVision.SetActive(true);
 				animAnimal.CrossFade("Idle " + animal.name, 0.3f, 0, 0f);
 				primeraVezCampoDeVisionDesact = true;
 				primeraVezCampoDeVisionAct = false;
@@ -286,14 +286,14 @@ public class GrupoAnimales : MonoBehaviour
 		}
 		if (primeraVezSaleCorriendo)
 		{
-			StartCoroutine_Auto(EsperarPuedeVolverACorrer(2f));
+			StartCoroutine(EsperarPuedeVolverACorrer(2f));
 			primeraVezSaleCorriendo = false;
 		}
 		if (scriptAnimales.haEscuchadoAlPersonaje)
 		{
 			if (primeraVezCampoDeVisionDesact)
 			{
-				campoDeVision.SetActive(value: false);
+				campoDeVision.SetActive(false);
 				animAnimal.CrossFade(animal.name + " Corriendo", 0f, 0, 0f);
 				primeraVezCampoDeVisionAct = true;
 				primeraVezCampoDeVisionDesact = false;
@@ -303,7 +303,7 @@ public class GrupoAnimales : MonoBehaviour
 		{
 			if (primeraVezCampoDeVisionAct)
 			{
-				campoDeVision.SetActive(value: true);
+				campoDeVision.SetActive(true);
 				animAnimal.CrossFade("Idle " + animal.name, 0.3f, 0, 0f);
 				primeraVezCampoDeVisionDesact = true;
 				primeraVezCampoDeVisionAct = false;
@@ -346,7 +346,7 @@ public class GrupoAnimales : MonoBehaviour
 		if (primeraVezMuerte)
 		{
 			print("yeyeyeyeyeyeyeyeyeyeyeyeyeyeyey");
-			StartCoroutine_Auto(EventoMuerteAnimal());
+			StartCoroutine(EventoMuerteAnimal());
 			primeraVezMuerte = false;
 		}
 	}
@@ -370,7 +370,7 @@ public class GrupoAnimales : MonoBehaviour
 			if (CronometroReaparecerAnimal(tiempoEsperaReaparicionAnimal) >= tiempoEsperaReaparicionAnimal)
 			{
 				tiempoReaparicionAnimal = 0f;
-				animal.SetActive(value: true);
+				animal.SetActive(true);
 				reapareceAnnimal = false;
 			}
 		}
@@ -395,12 +395,12 @@ public class GrupoAnimales : MonoBehaviour
 			{
 				// Started every frame while the animal is dead; only the flags inside keep the
 				// effects from repeating.
-				StartCoroutine_Auto(EsperarAnimacionMuerteAnimal(2f));
+				StartCoroutine(EsperarAnimacionMuerteAnimal(2f));
 			}
 		}
 		if (restablecerVariablesAnimal)
 		{
-			StartCoroutine_Auto(RestablecerVariablesAnimal());
+			StartCoroutine(RestablecerVariablesAnimal());
 			restablecerVariablesAnimal = false;
 		}
 	}

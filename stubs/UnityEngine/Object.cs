@@ -156,7 +156,6 @@ namespace UnityEngine
 			return c;
 		}
 
-		public Coroutine StartCoroutine_Auto(IEnumerator routine) { return StartCoroutine(routine); }
 	}
 
 	public static class Debug
