@@ -8,310 +8,226 @@ public partial class General : MonoBehaviour
 	/// Static fields are shared by every General instance and survive scene loads. Each scene's
 	/// Awake and Start reinitialise only the ones they assign.
 	/// </summary>
-	[NonSerialized]
 	public static bool entraPrimeraVezElementoRompible = true;
 
-	[NonSerialized]
 	public static bool entraPrimeraVezPadreElementoRompible = true;
 
-	[NonSerialized]
 	public static bool entraPrimeraVezMateriales = true;
 
 	public GameObject zombie;
 
 	public AudioClip[] arraySonidosZombies;
 
-	[NonSerialized]
 	public static AudioClip[] arraySonidosZombiesEstaticos;
 
-	[NonSerialized]
 	public static float tiempoReaparicionZombie;
 
-	[NonSerialized]
 	public static bool dameValorEspera;
 
-	[NonSerialized]
 	public static float valorEsperaReaparicionZombie;
 
 	public float valorEsperaMinimoReaparicionZombie;
 
 	public float valorEsperaMaximoReaparicionZombie;
 
-	[NonSerialized]
 	public static bool noPuedeInstanciarZombie;
 
 	public float valorASumarPosicionInsZombie;
 
 	public GameObject cortina;
 
-	[NonSerialized]
 	public static GameObject cortinaEstatica;
 
-	[NonSerialized]
 	public static string[] arrayIndentificadores;
 
-	[NonSerialized]
 	public static int contadorIndentificadores;
 
-	[NonSerialized]
 	public static string[] arrayIndentificadoresElementosRompibles;
 
-	[NonSerialized]
 	public static int contadorIndentificadoresElementosRompibles;
 
-	[NonSerialized]
 	public static bool estaCreandoElemento;
 
 	public AudioClip[] arraySonidosGolpeElemento;
 
-	[NonSerialized]
 	public static AudioClip[] arraySonidosGolpeElementoEstaticos;
 
 	public AudioClip[] arraySonidosBotones;
 
-	[NonSerialized]
 	public static AudioClip[] arraySonidosBotonesEstaticos;
 
 	public AudioClip[] arraySonidosFuriaGolpe;
 
-	[NonSerialized]
 	public static AudioClip[] arraySonidosFuriaGolpeEstaticos;
 
 	public AudioClip[] arraySonidosEsfuerzoGolpe;
 
-	[NonSerialized]
 	public static AudioClip[] arraySonidosEsfuerzoGolpeEstaticos;
 
 	public AudioClip[] arraySonidosSalto;
 
-	[NonSerialized]
 	public static AudioClip[] arraySonidosSaltoEstaticos;
 
 	public AudioClip[] arraySonidosAnimales;
 
-	[NonSerialized]
 	public static AudioClip[] arraySonidosAnimalesEstaticos;
 
 	public Material[] arrayMaterialAnimales;
 
-	[NonSerialized]
 	public static Material[] arrayMaterialAnimalesEstaticos;
 
 	public GameObject[] arrayObjetosInstanciasElementosRompibles;
 
-	[NonSerialized]
 	public static GameObject[] arrayObjetosInstanciasElementosRompiblesEstatico;
 
 	public GameObject[] arrayObjetosInstanciasElementosConstruccion;
 
-	[NonSerialized]
 	public static GameObject[] arrayObjetosInstanciasElementosConstruccionEstatico;
 
 	public Sprite[] arrayTexturasObjetos;
 
-	[NonSerialized]
 	public static Sprite[] arrayTexturasObjetosEstatica;
 
 	public Sprite[] arrayTexturasObjetosCraft;
 
-	[NonSerialized]
 	public static Sprite[] arrayTexturasObjetosCraftEstatica;
 
 	public Sprite[] arrayTexturasObjetosMenus;
 
-	[NonSerialized]
 	public static Sprite[] arrayTexturasObjetosMenusEstatica;
 
 	public GameObject[] arraySistemasParticulasElementosRompibles;
 
-	[NonSerialized]
 	public static GameObject[] arraySistemasParticulasElementosRompiblesEstatico;
 
 	public GameObject[] arrayPrefabMateriales;
 
-	[NonSerialized]
 	public static GameObject[] arrayPrefabMaterialesEstatico;
 
 	public Mesh[] arrayMeshArboles;
 
-	[NonSerialized]
 	public static Mesh[] arrayMeshArbolesEstatico;
 
 	public Mesh[] arrayMeshElementosConstruccionObjeto;
 
-	[NonSerialized]
 	public static Mesh[] arrayMeshElementosConstruccionObjetoEstatico;
 
 	public Mesh[] arrayMeshElementosConstruccion;
 
-	[NonSerialized]
 	public static Mesh[] arrayMeshElementosConstruccionEstatico;
 
-	[NonSerialized]
 	public static bool cambiarPodefectoValorGolpe;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoA0;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoA1;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoA2;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoB0;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoB1;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoB2;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoC0;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoC1;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoC2;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoD0;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoD1;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoD2;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoE0;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoE1;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoE2;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoF0;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoF1;
 
-	[NonSerialized]
 	public static float tiempoTranscurridoF2;
 
-	[NonSerialized]
 	public static int numeroElementosAPonerEnEquipo;
 
-	[NonSerialized]
 	public static int diferenciaAPonerEnElSegundoElemento;
 
-	[NonSerialized]
 	public static int numeroElementoACoger;
 
-	[NonSerialized]
 	public static bool comprobarMas;
 
-	[NonSerialized]
 	public static string nombreElementoGuardado;
 
-	[NonSerialized]
 	public static int contadorElementosRompible;
 
-	[NonSerialized]
 	public static GuardarElementoRompible scriptElementoRompible;
 
-	[NonSerialized]
 	public static bool puederCargarElementosRompibles;
 
-	[NonSerialized]
 	public static bool estaDentroAlgunElemento;
 
-	[NonSerialized]
 	public static bool estaDentroAlgunColiiderElementoConstruccionO;
 
-	[NonSerialized]
 	public static bool chocaConOtroObjeto;
 
-	[NonSerialized]
 	public static bool estaEnAire;
 
-	[NonSerialized]
 	public static bool chocaConPersonaje;
 
-	[NonSerialized]
 	public static bool estaEnPendiente;
 
-	[NonSerialized]
 	public static bool estafueraDistancia;
 
-	[NonSerialized]
 	public static bool estaPosicionado;
 
-	[NonSerialized]
 	public static bool estaEnCamaraDestruccion;
 
-	[NonSerialized]
 	public static bool estaEnCamaraConstruccionO;
 
-	[NonSerialized]
 	public static bool estaEnCamaraConstruccionC;
 
-	[NonSerialized]
 	public static float segundosHogueraAnimacionEntornoTotal;
 
-	[NonSerialized]
 	public static bool puedeCargarDatos;
 
 	public GameObject autoGuardado;
 
-	[NonSerialized]
 	public static GameObject autoGuardadoEstatico;
 
-	[NonSerialized]
 	public static bool grupoVidaElementoDesplegado;
 
 	public string nombreMesh;
 
-	[NonSerialized]
 	public static bool noPuedeChocar;
 
-	[NonSerialized]
 	public static bool noPuedeChocarPlanta;
 
-	[NonSerialized]
 	public static bool empiezaADormir;
 
-	[NonSerialized]
 	public static bool puedeQuitarEnergia;
 
-	[NonSerialized]
 	public static bool puedeQuitarHambre;
 
-	[NonSerialized]
 	public static bool puedeQuitarSed;
 
-	[NonSerialized]
 	public static bool puedeChequearTienePlanta;
 
-	[NonSerialized]
 	public static bool estaCompletamenteLLenoElElemento;
 
 	public Material materialElementosConstruccion;
 
 	public Material materialNoNameElelemntosConstruccion;
 
-	[NonSerialized]
 	public static bool primeraVezInstanciaZombie;
 
-	[NonSerialized]
 	public static bool puedeInstanciarZombie;
 
-	[NonSerialized]
 	public static bool primeraVezCambiarArma;
 
 	public Transform[] trans;
@@ -320,7 +236,6 @@ public partial class General : MonoBehaviour
 
 	public int cont;
 
-	[NonSerialized]
 	public static bool estaEnMenu;
 
 	public virtual void Awake()
@@ -553,19 +468,13 @@ public partial class General : MonoBehaviour
 	/// </summary>
 	public virtual void RellenarArraysIdentificadores()
 	{
-		int num = 0;
-		int num2 = arrayIndentificadores.Length;
-		while (num < num2)
+		for (int i = 0; i < arrayIndentificadores.Length; i++)
 		{
-			arrayIndentificadores[num] = "Vacio";
-			num++;
+			arrayIndentificadores[i] = "Vacio";
 		}
-		int num3 = 0;
-		int num4 = arrayIndentificadoresElementosRompibles.Length;
-		while (num3 < num4)
+		for (int i = 0; i < arrayIndentificadoresElementosRompibles.Length; i++)
 		{
-			arrayIndentificadoresElementosRompibles[num3] = "Vacio";
-			num3++;
+			arrayIndentificadoresElementosRompibles[i] = "Vacio";
 		}
 	}
 

@@ -79,8 +79,8 @@ public class GrupoAnimales : MonoBehaviour
 	/// </summary>
 	public virtual float DameSegundosSegunHoras(float horas)
 	{
-		float num = Entorno.segundosTotalAnimacionEstatico / 24f;
-		return num * horas;
+		float segundosPorHora = Entorno.segundosTotalAnimacionEstatico / 24f;
+		return segundosPorHora * horas;
 	}
 
 	/// <summary>
